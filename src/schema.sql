@@ -1,0 +1,11 @@
+CREATE TABLE setting (compname nvarchar(100), compphone nvarchar(50), compaddress nvarchar(200), pss nvarchar(50), currentdate datetime);
+INSERT INTO setting (compname, compphone, compaddress, pss) VALUES ('', '', '', '0');
+CREATE TABLE numbers (customer bigint, works bigint, payedn bigint, notesn int, cranesn int);
+CREATE TABLE customers (id bigint, name nvarchar(100), family nvarchar(100), address nvarchar(200), debt float);
+CREATE TABLE phones (customerid bigint, numbers nvarchar(50));
+CREATE TABLE work (id bigint, customerid bigint, inthecity bit, type nvarchar(200), cranename nvarchar(100), craneid int, source nvarchar(100), distination nvarchar(100), sdate datetime, edate datetime, minh int, minp int, excp int, onekp int, distanceik int, total bigint, isagreeded bit, setcounts int, minutes int, date datetime, houramont int, price int);
+CREATE TABLE wdiscriptions (workid bigint, discription nvarchar(500));
+CREATE TABLE payed (id bigint, customerid bigint, amount float, date datetime, discription nvarchar(500));
+CREATE TABLE expenditure (type nvarchar(200), amount float, date datetime);
+CREATE TABLE notes (id int, caption nvarchar(200), note ntext, deleted bit, date datetime);
+CREATE TABLE cranes (Id int, cranetype nvarchar(100), minhintc int, minpintc float, excpintc float, minhotc int, minpotc float, excpotc float, pfperk float, deleted bit);
