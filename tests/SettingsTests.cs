@@ -141,25 +141,8 @@ namespace cranetests
             Ui.Run(() => m.Close(), DialogResult.Yes, (Action<Form>)(f => ((Button)f.CancelButton).PerformClick()), DialogResult.No);
             CollectionAssert.AreEqual(questions, Ui.Messages);
             Assert.IsTrue(m.Visible);
-            // With the backup declined, the same messagef shows again at once, before Ui.Run sees
-            // it hidden, so this timer answers the second question.
-            bool asked = false;
-            Timer t = new Timer();
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f is messagef && f.Visible && ((messagef)f).mess == questions[1])
-                    {
-                        f.DialogResult = DialogResult.Yes;
-                        asked = true;
-                        break;
-                    }
-            };
-            t.Start();
-            Ui.Run(() => m.Close(), DialogResult.No);
-            t.Dispose();
-            CollectionAssert.AreEqual(new[] { questions[0] }, Ui.Messages);
-            Assert.IsTrue(asked);
+            Ui.Run(() => m.Close(), DialogResult.No, DialogResult.Yes);
+            CollectionAssert.AreEqual(questions, Ui.Messages);
             Assert.IsTrue(m.IsDisposed);
         }
 

@@ -33,10 +33,14 @@ namespace cranetests
                 foreach (Form f in Application.OpenForms)
                     if (f.Modal && f.Visible && f.IsHandleCreated)
                         top = f;
-                handled.RemoveWhere(f => !f.Visible);
                 if (top == null || handled.Contains(top))
                     return;
                 handled.Add(top);
+                // A dialog shown again (the same instance) is taken anew.
+                Form shown = top;
+                EventHandler hidden = null;
+                hidden = delegate { if (!shown.Visible) { handled.Remove(shown); shown.VisibleChanged -= hidden; } };
+                shown.VisibleChanged += hidden;
                 if (top is frm_ok)
                 {
                     Messages.Add(((frm_ok)top).mess.Text);
