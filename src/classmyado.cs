@@ -230,7 +230,7 @@ namespace crane
 
         /// <summary>
         /// Takes a freed number out of the reuse list once it has been given to a new job. The
-        /// description delete runs first, while the connection is still closed.
+        /// new job's description, stored just before, stays (deleteworkbyid removed the old one).
         /// </summary>
         private void removefromdeletednums(long id,bool iswork)
         {
@@ -239,9 +239,6 @@ namespace crane
 
             cmd.Parameters.AddWithValue("@id", id);
             cmd.Parameters.AddWithValue("@iswork", iswork);
-            // This must come before con.Open, because removewdiscription opens and closes the
-            // shared connection itself.
-            this.removewdiscription(id);
 
 
             con.Open();
