@@ -20,6 +20,8 @@ namespace crane
         public bool ifupdata = false;
 
         PrintDocument printtool = new PrintDocument();
+        // The answer to the date question of the invoice job.
+        bool printdate;
 
         public mainf()
         {
@@ -847,6 +849,13 @@ namespace crane
                 
                 debtorprincounter = 0;
 
+                // The date question is asked once per job, before it renders: Mono's preview
+                // starts the job again from its paint while a question is open, and that run
+                // frees the page being drawn.
+                messagef mes = new messagef();
+                mes.mess = "آیا تاریخ چاپ شود؟";
+                printdate = mes.ShowDialog() == DialogResult.Yes;
+
                 PrintDialog pd = new PrintDialog();
                 // The printer dialog appears only when no printer name is set.
                 if (printtool.PrinterSettings.PrinterName == null||printtool.PrinterSettings.PrinterName=="") 
@@ -943,6 +952,7 @@ namespace crane
                     case 1:
                     case 4:
                     case 7:
+                    case 10:
 
                         // A units digit after a 1 in the tens place is part of a teen or ten that
                         // the tens step has already written, so it adds nothing here.
@@ -992,7 +1002,6 @@ namespace crane
                     case 3:
                     case 6:
                     case 9:
-                    case 10:
                         switch (int.Parse(numstr[i].ToString()))
                         {
                             case 1:
@@ -1267,10 +1276,17 @@ namespace crane
         /// </summary>
         public bool printwork(int workid, PrintPageEventArgs e)
         {
+            // Mono's preview draws a landscape page on a portrait sheet: turn the drawing onto it.
+            RectangleF vc = e.Graphics.VisibleClipBounds;
+            if (e.PageSettings.Landscape && vc.Width < vc.Height)
+            {
+                e.Graphics.TranslateTransform(vc.Width, 0);
+                e.Graphics.RotateTransform(90);
+            }
             // The background is drawn first so all later text lies on top of it. A missing
             // background.jpg next to the executable makes Image.FromFile throw
             // FileNotFoundException.
-            Image img = Image.FromFile(Path.GetDirectoryName(Application.ExecutablePath) + @"\" + "background.jpg");
+            Image img = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "background.jpg"));
 
             e.Graphics.DrawImage(img, 80, 170);
 
@@ -1280,9 +1296,14 @@ namespace crane
 
             DataRow myrow = workds.Tables[0].Rows[0];
 
-            // The width comes from PrintableArea.Height and the height from PrintableArea.Width,
-            // paired with the landscape page set in printselectedinv_beginprint.
-            System.Drawing.Rectangle allarea = new System.Drawing.Rectangle((int)Math.Floor(e.PageSettings.PrintableArea.Left - 14), (int)Math.Floor(e.PageSettings.PrintableArea.Top - 14), (int)Math.Floor(e.PageSettings.PrintableArea.Height - 15), (int)Math.Floor(e.PageSettings.PrintableArea.Width - 15));
+            // Where the printer leaves the printable area empty, the paper's own (portrait) size
+            // takes its place.
+            RectangleF pa = e.PageSettings.PrintableArea;
+            if (pa.IsEmpty)
+                pa = new RectangleF(0, 0, e.PageSettings.PaperSize.Width, e.PageSettings.PaperSize.Height);
+            // The width comes from pa.Height and the height from pa.Width, paired with the
+            // landscape page set in printselectedinv_beginprint.
+            System.Drawing.Rectangle allarea = new System.Drawing.Rectangle((int)Math.Floor(pa.Left - 14), (int)Math.Floor(pa.Top - 14), (int)Math.Floor(pa.Height - 15), (int)Math.Floor(pa.Width - 15));
 
             GraphicsPath gp = RoundedRect(allarea, 20);
 
@@ -1339,12 +1360,7 @@ namespace crane
             else
                 e.Graphics.DrawString("شماره:" + Clfuncs.Persiannumbers(workid.ToString()), forinvnum, Brushes.Black, new PointF(allarea.Left+140,allarea.Top+15),sf);
 
-            // This modal question appears each time the page is rendered, so preview and print
-            // each ask again.
-            messagef mes = new messagef();
-            mes.mess = "آیا تاریخ چاپ شود؟";
-
-            if (mes.ShowDialog() == DialogResult.Yes)
+            if (printdate)
             {
 
                 datestr = "تاریخ :"+Clfuncs.Persiannumbers(string.Format("{2}/{1}/{0}", pc2.GetDayOfMonth(endt), pc2.GetMonth(endt), pc2.GetYear(endt)));
