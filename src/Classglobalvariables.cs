@@ -1,7 +1,5 @@
 using System;
-using System.Drawing.Text;
-using System.IO;
-using System.Windows.Forms;
+using System.Drawing;
 
 namespace crane
 {
@@ -18,17 +16,21 @@ namespace crane
         public static string companyname = "";
         public static string companyaddress = "";
         public static string companyphone = "";
-        public static PrivateFontCollection private_fonts = new PrivateFontCollection();
+        public static fontfamilies private_fonts = new fontfamilies();
 
         /// <summary>
-        /// Families[0] (titr) draws the company name, Families[1] (nazli) the small print. Both
-        /// files lie beside the executable.
+        /// The print fonts, installed by Debian's fonts-farsiweb: Families[0] (Titr) draws the
+        /// company name, Families[1] (Nazli) the small print. They are taken by name because
+        /// Mono's libgdiplus cannot measure or draw a family added to a PrivateFontCollection.
         /// </summary>
         public static void LoadFont()
         {
-            string dir = Path.GetDirectoryName(Application.ExecutablePath);
-            private_fonts.AddFontFile(Path.Combine(dir, "titr.ttf"));
-            private_fonts.AddFontFile(Path.Combine(dir, "nazli.ttf"));
+            private_fonts.Families = new FontFamily[] { new FontFamily("Titr"), new FontFamily("Nazli") };
+        }
+
+        public class fontfamilies
+        {
+            public FontFamily[] Families;
         }
     }
 }

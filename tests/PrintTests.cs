@@ -18,8 +18,7 @@ namespace cranetests
         [TestFixtureSetUp]
         public void Fonts()
         {
-            if (Classglobalvariables.private_fonts.Families.Length == 0)
-                Classglobalvariables.LoadFont();
+            Classglobalvariables.LoadFont();
         }
 
         // A company and the customer علی رضایی, whose invoices the main window lists.
