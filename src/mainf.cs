@@ -496,6 +496,9 @@ namespace crane
 
             classmyado myado = new classmyado();
             long workid = long.Parse(dgv_selectedworks.SelectedRows[0].Cells["id"].Value.ToString());
+            // The cancelled invoice's total leaves the customer's debt, as issuing it raised it.
+            float debt = float.Parse(myado.fiendcustomerbyid(selectedcustomerid).Tables[0].Rows[0]["debt"].ToString());
+            myado.registercustomerdebtbyid(debt - float.Parse(dgv_selectedworks.SelectedRows[0].Cells["کل مبلغ"].Value.ToString()), selectedcustomerid);
             myado.deleteworkbyid(workid);
             frmok.mess.Text = "فاکتور انتخاب شده حذف شد";
             frmok.ShowDialog();

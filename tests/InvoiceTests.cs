@@ -165,6 +165,7 @@ namespace cranetests
         {
             mainf m = Start();
             Insert(1001, DateTime.Today.AddHours(8), 100, "بار");
+            myado.registercustomerdebtbyid(300, 1);
             Ui.Type(m, "tbx_family", "رضا");
             Ui.Type(m, "tbx_family", "رض");
             Assert.AreEqual(1, m.dgv_selectedworks.Rows.Count);
@@ -173,6 +174,7 @@ namespace cranetests
             Assert.AreEqual(0, myado.fiendworkbyid(1001).Tables[0].Rows.Count);
             Assert.AreEqual(0, myado.finddiscription(1001).Tables[0].Rows.Count);
             Assert.AreEqual(1001L, myado.loaddeletedinvnums(true).Tables[0].Rows[0]["deletedid"]);
+            Assert.AreEqual(200.0, myado.fiendcustomerbyid(1).Tables[0].Rows[0]["debt"]);
             Assert.IsNull(m.dgv_selectedworks.DataSource);
             m.Dispose();
         }
