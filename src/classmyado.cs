@@ -355,17 +355,16 @@ namespace crane
         /// <summary>
         /// Both dates count inclusively. dto is moved forward one day so that jobs later on the end
         /// day still match. For example, with dto at midnight of day D, the limit becomes midnight
-        /// of D+1.
+        /// of D+1, which itself no longer matches.
         /// </summary>
         public DataSet fiendworkbycustomerid(long customerid, DateTime dfrom ,DateTime dto)
         {
 
             DataSet ds = new DataSet(), ds2 = new DataSet();
-            string query = "SELECT id,inthecity as [داخلی],type as [نوع],cranename as [جرثقیل],source as [مبدأ],distination as [مقصد],sdate ,total  as [کل مبلغ] FROM   " + "work WHERE (customerid = @id AND sdate>=@dfrom AND sdate<=@dto)";
+            string query = "SELECT id,inthecity as [داخلی],type as [نوع],cranename as [جرثقیل],source as [مبدأ],distination as [مقصد],sdate ,total  as [کل مبلغ] FROM   " + "work WHERE (customerid = @id AND sdate>=@dfrom AND sdate<@dto)";
 
             adaptor.SelectCommand = new SqlCeCommand(query, con);
             adaptor.SelectCommand.Parameters.AddWithValue("@id", customerid);
-            // A job stamped exactly at midnight of D+1 also matches, because the test uses <=.
             dto = dto.AddDays(1);
             adaptor.SelectCommand.Parameters.AddWithValue("@dfrom", dfrom);
             adaptor.SelectCommand.Parameters.AddWithValue("@dto", dto);
@@ -1004,10 +1003,14 @@ namespace crane
 
 
             con.Open();
-
-            cmd.ExecuteNonQuery();
-
-            con.Close();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                con.Close();
+            }
             // This runs only after the job insert succeeds. If the insert throws, the number is
             // neither taken off the list nor counted.
             if (invnumfrrem)
@@ -1063,18 +1066,16 @@ namespace crane
         }
 
         /// <summary>
-        /// Both ends are widened by a day and compared strictly. For a range from day A to day B,
-        /// rows after midnight of A-1 and before midnight of B+1 match. That means rows late on day
-        /// A-1 are included too.
+        /// The end is widened by a day and compared strictly. For a range from day A to day B, rows
+        /// from midnight of A up to, not including, midnight of B+1 match.
         /// </summary>
         public DataSet worksbetweendates(DateTime fromdate, DateTime todate)
         {
             DataSet ds = new DataSet();
-            fromdate = fromdate.AddDays(-1);
             todate = todate.AddDays(1);
             string query = "SELECT work.minutes, work.id, work.customerid, customers.name, customers.family, "
                          + "work.date, work.type , work.houramont, work.price, work.total FROM  work INNER JOIN customers "
-                         + "ON work.customerid = customers.id WHERE(work.date >@fromdate )AND"
+                         + "ON work.customerid = customers.id WHERE(work.date >=@fromdate )AND"
                          + "( work.date<@todate )";
             adaptor.SelectCommand = new SqlCeCommand(query, con);
             adaptor.SelectCommand.Parameters.AddWithValue("@fromdate", fromdate);
@@ -1087,14 +1088,13 @@ namespace crane
         }
 
         /// <summary>
-        /// This uses the same widened, strict range as worksbetweendates.
+        /// This uses the same range as worksbetweendates.
         /// </summary>
         public DataSet expendituresbetweendates(DateTime fromdate, DateTime todate)
         {
             DataSet ds = new DataSet();
-            fromdate = fromdate.AddDays(-1);
             todate = todate.AddDays(1);
-            string query = "SELECT   type, amount, date FROM   expenditure WHERE (date >@fromdate) AND "
+            string query = "SELECT   type, amount, date FROM   expenditure WHERE (date >=@fromdate) AND "
                          + " (date<@todate )";
             adaptor.SelectCommand = new SqlCeCommand(query, con);
             adaptor.SelectCommand.Parameters.AddWithValue("@fromdate", fromdate);

@@ -207,8 +207,10 @@ namespace crane
         private void tsb_newcustomer_Click(object sender, EventArgs e)
         {
             newcustomerf ncf = new newcustomerf();
-            if (ncf.ShowDialog() == this.DialogResult)
-                updateform();
+            // The dialog stays open for more customers and closes with Cancel, so the form is
+            // refreshed however it closes.
+            ncf.ShowDialog();
+            updateform();
         }
 
         private void tsb_backup_Click(object sender, EventArgs e)
@@ -239,7 +241,8 @@ namespace crane
                 newcustomerform11.btn_change.Visible = false;
                 newcustomerform11.btn_remove.Visible = false;
                 newcustomerform11.btn_inv.Visible = true;
-                if (newcustomerform11.ShowDialog() == this.DialogResult) updateform();
+                newcustomerform11.ShowDialog();
+                updateform();
 
                 return;
             }
@@ -250,7 +253,8 @@ namespace crane
                 newcustomerform12.btn_change.Visible = false;
                 newcustomerform12.btn_remove.Visible = false;
                 newcustomerform12.btn_inv.Visible = true;
-                if (newcustomerform12.ShowDialog() == this.DialogResult) updateform();
+                newcustomerform12.ShowDialog();
+                updateform();
 
                 return;
             }
@@ -275,7 +279,8 @@ namespace crane
                 newcustomerform12.btn_change.Visible = false;
                 newcustomerform12.btn_remove.Visible = false;
                 newcustomerform12.btn_inv.Visible = true;
-                if (newcustomerform12.ShowDialog() == this.DialogResult) updateform();
+                newcustomerform12.ShowDialog();
+                updateform();
             }
             
         }
@@ -489,8 +494,8 @@ namespace crane
             mf.Text = "هشدار";
             mf.mess = "آیا واقعا می خواهید فاکتور انتخاب شده را کنسل کنید؟";
 
-            // Only an explicit No aborts. Any other dialog result goes on to delete.
-            if (mf.ShowDialog() == DialogResult.No)
+            // Only an explicit Yes deletes. No, or closing the question, aborts.
+            if (mf.ShowDialog() != DialogResult.Yes)
                 return;
 
 
@@ -575,9 +580,9 @@ namespace crane
             mf.Text = "هشدار";
             mf.mess = "آیا واقعا می خواهید تلفن انتخاب شده را حذف کنید؟";
 
-            // Only an explicit No aborts. The phone is removed by its text and the selected
+            // Only an explicit Yes removes. The phone is removed by its text and the selected
             // customer id.
-            if (mf.ShowDialog() == DialogResult.No)
+            if (mf.ShowDialog() != DialogResult.Yes)
                 return;
 
             classmyado myado = new classmyado();
@@ -654,6 +659,8 @@ namespace crane
         private void printdeptors_beginprint(object sender, PrintEventArgs e)
         {
             // PaperSize and Margins are in hundredths of an inch, so the page is 5.70 × 8.23 in.
+            // Each run, a print started from the preview window too, begins at the first debtor.
+            debtorprincounter = 0;
             printtool.DefaultPageSettings.PaperSize = new PaperSize("dept", 570,823);
             printtool.DefaultPageSettings.Margins = new Margins(15, 15, 15, 20);
             printtool.OriginAtMargins = true;
@@ -865,7 +872,8 @@ namespace crane
                {
 
                    pd.Document = printtool;
-                   pd.ShowDialog();
+                   if (pd.ShowDialog() != DialogResult.OK)
+                       return;
                }
                 
                 // The print and preview buttons share this handler, and sender decides which one
@@ -1292,6 +1300,7 @@ namespace crane
             Image img = Image.FromFile(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "background.jpg"));
 
             e.Graphics.DrawImage(img, 80, 170);
+            img.Dispose();
 
             classmyado myado = new classmyado();
 

@@ -70,6 +70,7 @@ namespace crane
                 p.Document = printtool;
                 p.ShowDialog();
             }
+            p.Dispose();
             // Runs after printing finishes or the preview dialog closes. FormClosing then
             // re-enables the owner form.
             this.Close();
@@ -224,10 +225,11 @@ namespace crane
                 strr = dgv_selectedworks.Rows[i].Cells["نوع"].Value.ToString();
                 int fontstep = 0;
                 // Shrink the kind text one point at a time while it is wider than the space left
-                // of the date column.
-                while (e.Graphics.MeasureString(strr, titlefont).Width > (r.Width - (qqq1.Width)) && fontstep < 11)
+                // of the date column, down to one point.
+                while (e.Graphics.MeasureString(strr, titlefont).Width > (r.Width - (qqq1.Width)) && fontstep < 10)
                 {
                     fontstep++;
+                    titlefont.Dispose();
                     titlefont = new Font("Arial", 11 - fontstep);
                 }
 
@@ -235,12 +237,14 @@ namespace crane
                
                 // Go back to the base size so the next row and the footer are measured at 11
                 // points.
+                titlefont.Dispose();
                 titlefont = new Font("Arial", 11);
                 pppp = titlefont.GetHeight(e.Graphics);
                 // Each row takes one line height plus 15.
                 bottomrectline += pppp + 15;
                 r = new Rectangle(r.Left, (int)bottomrectline, r.Width, r.Height);
-                e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Left, r.Top - 7), new Point(r.Right, r.Top - 7));
+                using (Pen rowline = new Pen(Brushes.Black, 1))
+                    e.Graphics.DrawLine(rowline, new Point(r.Left, r.Top - 7), new Point(r.Right, r.Top - 7));
 
             }
             bottomrectline += pppp + 15;
@@ -312,8 +316,6 @@ namespace crane
                 else if (gr.MeasureString(tmp + strarr[i], font).Width < width)
                 {
                     tmp += strarr[i];
-                    if (i == strarr.Length - 1)
-                        StrList.Add(tmp);
                 }
                 else
                 {
@@ -322,6 +324,9 @@ namespace crane
                     tmp = strarr[i];
                 }
             }
+            // The last pending line, or a single word, ends the list.
+            if (tmp != "")
+                StrList.Add(tmp);
 
             string[] stt2;
             stt2 = new string[StrList.Count];

@@ -3,7 +3,7 @@ INSERT INTO setting (compname, compphone, compaddress, pss) VALUES ('', '', '', 
 CREATE TABLE numbers (customer bigint, works bigint, payedn bigint, notesn int, cranesn int);
 CREATE TABLE customers (id bigint, name nvarchar(100), family nvarchar(100), address nvarchar(200), debt float);
 CREATE TABLE phones (customerid bigint, numbers nvarchar(50));
-CREATE TABLE work (id bigint, customerid bigint, inthecity bit, type nvarchar(200), cranename nvarchar(100), craneid int, source nvarchar(100), distination nvarchar(100), sdate datetime, edate datetime, minh int, minp int, excp int, onekp int, distanceik int, total bigint, isagreeded bit, setcounts int, minutes int, date datetime, houramont int, price int);
+CREATE TABLE work (id bigint PRIMARY KEY, customerid bigint, inthecity bit, type nvarchar(200), cranename nvarchar(100), craneid int, source nvarchar(100), distination nvarchar(100), sdate datetime, edate datetime, minh int, minp int, excp int, onekp int, distanceik int, total bigint, isagreeded bit, setcounts int, minutes int, date datetime, houramont int, price int);
 CREATE TABLE wdiscriptions (workid bigint, discription nvarchar(500));
 CREATE TABLE payed (id bigint, customerid bigint, amount float, date datetime, discription nvarchar(500));
 CREATE TABLE expenditure (type nvarchar(200), amount float, date datetime);

@@ -130,6 +130,9 @@ namespace cranetests
             Assert.AreEqual(0, myado.loaddeletedinvnums(true).Tables[0].Rows.Count);
             Assert.AreEqual(1002, myado.worksn());
             CollectionAssert.AreEquivalent(new[] { "1001", "1002" }, Column(m.dgv_selectedworks, "invnum"));
+            // A number already taken is refused, and the connection is closed again after it.
+            Assert.Catch(() => Insert(1002, DateTime.Today, 1, ""));
+            Assert.AreEqual(1002, myado.worksn());
             m.Dispose();
         }
 
@@ -169,6 +172,9 @@ namespace cranetests
             Ui.Type(m, "tbx_family", "رضا");
             Ui.Type(m, "tbx_family", "رض");
             Assert.AreEqual(1, m.dgv_selectedworks.Rows.Count);
+            // The question closed with the window's close box removes nothing.
+            Ui.Run(() => Ui.Click(m, "btn_removework"), DialogResult.Cancel);
+            Assert.AreEqual(1, myado.fiendworkbyid(1001).Tables[0].Rows.Count);
             CollectionAssert.AreEqual(new[] { "آیا واقعا می خواهید فاکتور انتخاب شده را کنسل کنید؟", "فاکتور انتخاب شده حذف شد" },
                 Ui.Run(() => Ui.Click(m, "btn_removework")));
             Assert.AreEqual(0, myado.fiendworkbyid(1001).Tables[0].Rows.Count);

@@ -41,9 +41,9 @@ namespace cranetests
             m = null;
         }
 
-        void Work(DateTime s, bool inthecity, bool agreed, int minp, int onekp, int km, long total)
+        void Work(DateTime s, bool inthecity, bool agreed, int minp, int onekp, int km, long total, string type = "باربرداری")
         {
-            myado.insrettoworks(myado.worksn() + 1, 1, inthecity, "باربرداری", "۲۵ تن", 1, "کرج", "قزوین", s, s.AddHours(5.5),
+            myado.insrettoworks(myado.worksn() + 1, 1, inthecity, type, "۲۵ تن", 1, "کرج", "قزوین", s, s.AddHours(5.5),
                 4, minp, 300000, onekp, km, total, agreed, "", false, 2);
         }
 
@@ -168,7 +168,8 @@ namespace cranetests
             DateTime today = DateTime.Today;
             Work(today.AddDays(-3).AddHours(9), true, true, 1000, 0, 0, 1000);
             Work(today.AddDays(-2), true, true, 200, 0, 0, 200);
-            Work(today.AddDays(-1).AddHours(9), true, true, 30, 0, 0, 30);
+            // A kind too long to fit even at the smallest size is drawn at it.
+            Work(today.AddDays(-1).AddHours(9), true, true, 30, 0, 0, 30, string.Join(" ", new string('ب', 1000).ToCharArray()));
             Work(today.AddHours(9), true, true, 4, 0, 0, 4);
             ShowCustomer();
             Assert.AreEqual(4, Ui.Get<DataGridView>(m, "dgv_selectedworks").Rows.Count);
@@ -205,6 +206,8 @@ namespace cranetests
                 if (f is PrintPreviewDialog)
                     ppd = (PrintPreviewDialog)f;
             PreviewPageInfo[] pages = Render(ppd.Document);
+            // Printing from the preview window runs the job again from the first debtor.
+            Assert.AreEqual(2, Render(ppd.Document).Length);
             ppd.Close();
             Assert.AreEqual(2, pages.Length);
             int next = Ui.Get<int>(m, "debtorprincounter");

@@ -3,6 +3,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using NUnit.Framework;
 using crane;
@@ -146,18 +147,17 @@ namespace cranetests
         }
 
         [Test]
-        public void ExpendituresRangeIsWidenedByADayAndStrict()
+        public void ExpendituresRangeRunsFromTheFirstDayToTheEndOfTheLast()
         {
             Ui.FreshDatabase();
             classmyado myado = new classmyado();
             myado.inserttoextenditures("a", Day(1, 9), 1);
             myado.inserttoextenditures("b", Day(1, 9).AddHours(18), 2);
-            myado.inserttoextenditures("c", Day(1, 20).AddHours(23), 4);
-            myado.inserttoextenditures("d", Day(1, 21), 8);
+            myado.inserttoextenditures("c", Day(1, 10), 4);
+            myado.inserttoextenditures("d", Day(1, 20).AddHours(23), 8);
+            myado.inserttoextenditures("e", Day(1, 21), 16);
             DataTable t = myado.expendituresbetweendates(Day(1, 10), Day(1, 20)).Tables[0];
-            Assert.AreEqual(2, t.Rows.Count);
-            Assert.AreEqual("b", t.Rows[0]["type"]);
-            Assert.AreEqual("c", t.Rows[1]["type"]);
+            CollectionAssert.AreEqual(new[] { "c", "d" }, t.Rows.Cast<DataRow>().Select(r => r["type"]).ToArray());
         }
 
         [Test]
