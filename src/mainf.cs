@@ -638,9 +638,6 @@ namespace crane
                 printtool.BeginPrint += new PrintEventHandler(printdeptors_beginprint);
                 printtool.PrintPage += new PrintPageEventHandler(printdeptors_printpage);
                 PrintPreviewDialog ppd = new PrintPreviewDialog();
-                // Paging restarts at the first debtor row. Without this reset, a second print
-                // would start where the last one stopped.
-                debtorprincounter = 0;
                 if(sender ==btn_printdebtorslist)
                 {
                     printtool.Print();
