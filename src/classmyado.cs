@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlServerCe;
 using System.Data;
-using System.Data.Common;
 using System.IO;
 using System.Windows.Forms;
 
@@ -360,7 +359,7 @@ namespace crane
         public DataSet fiendworkbycustomerid(long customerid, DateTime dfrom ,DateTime dto)
         {
 
-            DataSet ds = new DataSet(), ds2 = new DataSet();
+            DataSet ds = new DataSet();
             string query = "SELECT id,inthecity as [داخلی],type as [نوع],cranename as [جرثقیل],source as [مبدأ],distination as [مقصد],sdate ,total  as [کل مبلغ] FROM   " + "work WHERE (customerid = @id AND sdate>=@dfrom AND sdate<@dto)";
 
             adaptor.SelectCommand = new SqlCeCommand(query, con);
@@ -379,7 +378,7 @@ namespace crane
         public DataSet fiendworkbycustomerid(long customerid)
         {
 
-            DataSet ds = new DataSet(), ds2 = new DataSet();
+            DataSet ds = new DataSet();
             string query = "SELECT id,inthecity as [داخلی],type as [نوع],cranename as [جرثقیل],source as [مبدأ],distination as [مقصد],sdate ,total  as [کل مبلغ] FROM   " + "work WHERE (customerid = @id)";
 
             adaptor.SelectCommand = new SqlCeCommand(query, con);
@@ -395,7 +394,7 @@ namespace crane
         public DataSet fiendworkbyid(long id)
         {
 
-            DataSet ds = new DataSet(), ds2 = new DataSet();
+            DataSet ds = new DataSet();
             // The column order matters to callers that read by position. setcounts is read here,
             // but updatework never changes it.
             string query = "SELECT id,customerid,inthecity,type,cranename,craneid,source,distination,sdate,edate,minh,minp,excp,onekp,distanceik,total,isagreeded,setcounts FROM   " + "work WHERE (id = @id)";
@@ -531,8 +530,6 @@ namespace crane
         /// </summary>
         public void customerregster(string name, string family, string adress, string phone, long id)
         {
-            int result;
-  
             string query = "INSERT INTO customers  (name, family, debt, address, id) VALUES   (@name,@family,0,@adress,@customerid)";
             SqlCeCommand cmd = new SqlCeCommand(query, con);
             cmd.Parameters.AddWithValue("@name", name);
@@ -540,7 +537,7 @@ namespace crane
             cmd.Parameters.AddWithValue("@customerid", id);
             cmd.Parameters.AddWithValue("@adress", adress);
             con.Open();
-            result = cmd.ExecuteNonQuery();
+            cmd.ExecuteNonQuery();
             con.Close();
 
             // This runs after con.Close, because addphone opens the shared connection itself.

@@ -6,8 +6,6 @@ using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
-using System.Data.SqlServerCe;
-using System.Web.Services.Configuration;
 
 namespace crane
 {
@@ -30,8 +28,6 @@ namespace crane
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            classmyado myado = new classmyado();
-
             if (System.Globalization.CultureInfo.CurrentCulture.Name == "fa-IR")
             {
                 Classglobalvariables.iran = true;
@@ -40,8 +36,6 @@ namespace crane
             CultureInfo newCulture = new CultureInfo("fa-IR");
 
             InputLanguage.CurrentInputLanguage = InputLanguage.FromCulture(newCulture);
-
-            PersianCalendar pc = new PersianCalendar();
 
             load();
         }
@@ -85,7 +79,6 @@ namespace crane
             if (!testcustomedatagrid())
                 return;
 
-            long customerid = long.Parse(dgv_customerwnaf.SelectedRows[0].Cells["شماره مشتری"].Value.ToString());
             receipf rpf = new receipf();
 
             classmyado myado = new classmyado();
@@ -147,7 +140,6 @@ namespace crane
 
             dst_selectedcustomerws.Dispose();
 
-            Button tmpbtn = sender as Button;
             // Only invoices from the start of the current Persian year up to now are listed.
             dst_selectedcustomerws = myado.fiendworkbycustomerid(customerid, Classglobalvariables.currentdate,DateTime.Now);
 
@@ -334,8 +326,6 @@ namespace crane
                 frmok11.ShowDialog();
                 return;
             }
-
-            long customerid = long.Parse(dgv_customerwnaf.SelectedRows[0].Cells["شماره مشتری"].Value.ToString());
 
             pf.customerid = selectedcustomerid;
             pf.lbl_customername.Text = dgv_customerwnaf.SelectedRows[0].Cells["نام"].Value.ToString() + " " + dgv_customerwnaf.SelectedRows[0].Cells["نام خانوادگی"].Value.ToString();
@@ -1357,8 +1347,6 @@ namespace crane
 
             startt = DateTime.Parse(myrow["sdate"].ToString());
             endt = DateTime.Parse(myrow["edate"].ToString());
-
-            DataSet tmpds = new DataSet();
 
             PersianCalendar pc2 = new PersianCalendar();
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Linq;
 using System.Windows.Forms;
-using System.Data.SqlServerCe;
 using System.Globalization;
 
 namespace crane
@@ -98,7 +96,6 @@ namespace crane
 
         private void printselectedworks_printpage(object sender, PrintPageEventArgs e)
         {
-            classmyado adop = new classmyado();
             string strr;
 
             // Frame rectangle. For A4 bounds of 827x1169 it is 777x1119 at (5,5).
@@ -106,7 +103,6 @@ namespace crane
             // Vertical cursor for the page. r is rebuilt with Top at the cursor but keeps the
             // frame's full Height.
             float bottomrectline = r.Top;
-            float maxrightrectline = (float)r.Right;
 
             float descriptionposition;
 
@@ -123,9 +119,7 @@ namespace crane
             Font tarkhcrnfont = new Font(Classglobalvariables.private_fonts.Families[1], 9, FontStyle.Bold);
             e.Graphics.DrawString(Clfuncs.Persiannumbers(tarikh + ":تاریخ"), tarkhcrnfont, System.Drawing.Brushes.Black, new PointF((float)r.Left + 3, (float)r.Top + 5));
            
-            Font titlefont = new Font(Classglobalvariables.private_fonts.Families[1], 12, FontStyle.Bold);
-
-            titlefont = new Font(Classglobalvariables.private_fonts.Families[1], 9, FontStyle.Bold);
+            Font titlefont = new Font(Classglobalvariables.private_fonts.Families[1], 9, FontStyle.Bold);
             e.Graphics.DrawString(("کمک الهی به اندازه نیاز فرود می آید."), titlefont, System.Drawing.Brushes.Black, new PointF((float)r.Right -3, (float)r.Top + 5), f);
 
             titlefont = new Font(Classglobalvariables.private_fonts.Families[1], 7, FontStyle.Bold);
@@ -164,7 +158,6 @@ namespace crane
             SizeF qqq2 = e.Graphics.MeasureString("ردیف       شماره فاکتور             ن", titlefont);
             SizeF qqq = e.Graphics.MeasureString("ردیف       شماره فاکتور             مبلغ                     ن", titlefont);
             SizeF qqq1 = e.Graphics.MeasureString("ردیف        شماره فاکتور              مبلغ                         تاریخ             ن", titlefont);
-            stringsize = e.Graphics.MeasureString(headertext, titlefont);
             e.Graphics.DrawString(headertext, titlefont, System.Drawing.Brushes.Black, new PointF((float)r.Right - 3, (float)r.Top), f);
             bottomrectline += titlefont.GetHeight(e.Graphics) *2 - 4;
             // Top of the vertical column dividers, drawn once the rows of this page are known.
@@ -255,7 +248,6 @@ namespace crane
             e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(qqq1.Width) + 20, linetoppos), new Point(r.Right - (int)Math.Floor(qqq1.Width) + 20, r.Top - 7));
             r = new Rectangle(r.Left, (int)bottomrectline, r.Width, r.Height);
             titlefont = new Font("Arial", 13);
-            stringsize = e.Graphics.MeasureString("جمع کل:" + invoiceamount.ToString() + "ریال", titlefont);
 
             // The grand total appears only on the final page.
             e.Graphics.DrawString("جمع کل:" + Clfuncs.Persiannumbers( invoiceamount.ToString() + "ریال"), titlefont, System.Drawing.Brushes.Black, new PointF((float)r.Left + 5, (float)r.Top));
