@@ -14,7 +14,7 @@ namespace crane
         /// Index of the next grid row to consider. It persists between PrintPage calls for the same
         /// job.
         /// </summary>
-        private  int selctedworkcounter = 0;
+        private  int selectedworkcounter = 0;
         private long invoiceamount = 0;
         private PrintDocument printtool = new PrintDocument(); 
         public long selectedcustomerid = -1;
@@ -54,7 +54,7 @@ namespace crane
             printtool.BeginPrint += printselectedworks_beginprint;
             printtool.PrintPage += printselectedworks_printpage;
             PrintPreviewDialog p = new PrintPreviewDialog();
-            selctedworkcounter = 0;
+            selectedworkcounter = 0;
             invoiceamount = 0;
             // Both buttons share this handler. The sender decides whether to print directly or to
             // preview.
@@ -79,15 +79,15 @@ namespace crane
             // BeginPrint runs at the start of every print job, including one started again from
             // the preview window. Resetting here makes each run start from the first row with a
             // zero total.
-            selctedworkcounter = 0;
+            selectedworkcounter = 0;
             invoiceamount = 0;
             printtool.DefaultPageSettings.Landscape = false;
-            int aa = printtool.PrinterSettings.PaperSizes.Count;
-            PrinterSettings.PaperSizeCollection a = printtool.PrinterSettings.PaperSizes;
+            int papercount = printtool.PrinterSettings.PaperSizes.Count;
+            PrinterSettings.PaperSizeCollection papersizes = printtool.PrinterSettings.PaperSizes;
             // The last paper size named "A4" wins. If there is none, the printer's default size
             // stays.
-            for (int i = 0; i < aa; i++)
-                if (a[i].PaperName == "A4")
+            for (int i = 0; i < papercount; i++)
+                if (papersizes[i].PaperName == "A4")
                     printtool.DefaultPageSettings.PaperSize = printtool.PrinterSettings.PaperSizes[i];
             // Drawing coordinates start at the page origin, not the margins, so the layout below
             // is based on PageBounds.
@@ -96,7 +96,7 @@ namespace crane
 
         private void printselectedworks_printpage(object sender, PrintPageEventArgs e)
         {
-            string strr;
+            string kindtext;
 
             // Frame rectangle. For A4 bounds of 827x1169 it is 777x1119 at (5,5).
             Rectangle r = new Rectangle(e.PageBounds.Left +5 , e.PageBounds.Top +5, e.PageBounds.Width - 50, e.PageBounds.Height -50);
@@ -116,33 +116,33 @@ namespace crane
             r = new Rectangle(r.Left,(int)bottomrectline,r.Width,r.Height);
             PersianCalendar pc = new PersianCalendar();
             string tarikh =  pc.GetYear(System.DateTime.Now) + "/" + pc.GetMonth(System.DateTime.Now) + "/" + pc.GetDayOfMonth(System.DateTime.Now);
-            Font tarkhcrnfont = new Font(Classglobalvariables.private_fonts.Families[1], 9, FontStyle.Bold);
-            e.Graphics.DrawString(Clfuncs.Persiannumbers(tarikh + ":تاریخ"), tarkhcrnfont, System.Drawing.Brushes.Black, new PointF((float)r.Left + 3, (float)r.Top + 5));
+            Font datefont = new Font(Classglobalvariables.private_fonts.Families[1], 9, FontStyle.Bold);
+            e.Graphics.DrawString(Clfuncs.Persiannumbers(tarikh + ":تاریخ"), datefont, System.Drawing.Brushes.Black, new PointF(r.Left + 3, r.Top + 5));
            
             Font titlefont = new Font(Classglobalvariables.private_fonts.Families[1], 9, FontStyle.Bold);
-            e.Graphics.DrawString(("کمک الهی به اندازه نیاز فرود می آید."), titlefont, System.Drawing.Brushes.Black, new PointF((float)r.Right -3, (float)r.Top + 5), f);
+            e.Graphics.DrawString("کمک الهی به اندازه نیاز فرود می آید.", titlefont, System.Drawing.Brushes.Black, new PointF(r.Right -3, r.Top + 5), f);
 
             titlefont = new Font(Classglobalvariables.private_fonts.Families[1], 7, FontStyle.Bold);
-            e.Graphics.DrawString(Clfuncs.Persiannumbers("(نهج البلاغه حکمت139)"), titlefont, System.Drawing.Brushes.Black, new PointF((float)r.Right - 178, (float)r.Top + 5+2), f);
+            e.Graphics.DrawString(Clfuncs.Persiannumbers("(نهج البلاغه حکمت139)"), titlefont, System.Drawing.Brushes.Black, new PointF(r.Right - 178, r.Top + 5+2), f);
 
             // companyname
             SizeF tmpsize = new SizeF();
             titlefont = new Font(Classglobalvariables.private_fonts.Families[0], 25, FontStyle.Bold);
             tmpsize = e.Graphics.MeasureString(Clfuncs.Persiannumbers(Classglobalvariables.companyname), titlefont);
             // Left offset that centres the name. A frame 777 wide with text 300 wide gives 238.
-            float rrrr = r.Width / 2 - tmpsize.Width / 2;
+            float centerpos = r.Width / 2 - tmpsize.Width / 2;
             // percent(1119, 0.6) gives 6, so the name sits 6 units below the top.
-            e.Graphics.DrawString(Clfuncs.Persiannumbers(Classglobalvariables.companyname), titlefont, System.Drawing.Brushes.Black, new PointF((float)(r.Left + rrrr), percent(r.Height, 0.6) + r.Top));
-            float pppp = titlefont.GetHeight(e.Graphics);
+            e.Graphics.DrawString(Clfuncs.Persiannumbers(Classglobalvariables.companyname), titlefont, System.Drawing.Brushes.Black, new PointF(r.Left + centerpos, percent(r.Height, 0.6) + r.Top));
+            float lineheight = titlefont.GetHeight(e.Graphics);
             
-            bottomrectline += pppp;
+            bottomrectline += lineheight;
             r = new Rectangle(r.Left, (int)bottomrectline, r.Width, r.Height);
             // print customer name
-            string ppp = "لیست فاکتورهای " + father.dgv_customerwnaf.SelectedRows[0].Cells["نام"].Value.ToString() + "   " + father.dgv_customerwnaf.SelectedRows[0].Cells["نام خانوادگی"].Value.ToString();
+            string listtitle = "لیست فاکتورهای " + father.dgv_customerwnaf.SelectedRows[0].Cells["نام"].Value.ToString() + "   " + father.dgv_customerwnaf.SelectedRows[0].Cells["نام خانوادگی"].Value.ToString();
             titlefont = new System.Drawing.Font(Classglobalvariables.private_fonts.Families[1], 11, FontStyle.Bold);
-            e.Graphics.DrawString(ppp, titlefont, System.Drawing.Brushes.Black, new PointF(r.Right - 3, r.Top), f);
-            pppp = titlefont.GetHeight(e.Graphics);
-            bottomrectline += pppp;
+            e.Graphics.DrawString(listtitle, titlefont, System.Drawing.Brushes.Black, new PointF(r.Right - 3, r.Top), f);
+            lineheight = titlefont.GetHeight(e.Graphics);
+            bottomrectline += lineheight;
             r = new Rectangle(r.Left, (int)bottomrectline, r.Width, r.Height);
 
             e.Graphics.DrawLine(new Pen(Brushes.Black, 3), new Point(r.Left, r.Top), new Point(r.Right, r.Top));
@@ -154,11 +154,11 @@ namespace crane
             string headertext = "ردیف    شماره فاکتور             مبلغ(ریال)                    تاریخ                  نوع کار";
             // Each prefix of the header is measured so its width, taken from the right edge, marks
             // where a right-to-left column starts. Row text and column dividers use these widths.
-            SizeF qqq3 = e.Graphics.MeasureString("ردیف  ش", titlefont);
-            SizeF qqq2 = e.Graphics.MeasureString("ردیف       شماره فاکتور             ن", titlefont);
-            SizeF qqq = e.Graphics.MeasureString("ردیف       شماره فاکتور             مبلغ                     ن", titlefont);
-            SizeF qqq1 = e.Graphics.MeasureString("ردیف        شماره فاکتور              مبلغ                         تاریخ             ن", titlefont);
-            e.Graphics.DrawString(headertext, titlefont, System.Drawing.Brushes.Black, new PointF((float)r.Right - 3, (float)r.Top), f);
+            SizeF invnumwidth = e.Graphics.MeasureString("ردیف  ش", titlefont);
+            SizeF amountwidth = e.Graphics.MeasureString("ردیف       شماره فاکتور             ن", titlefont);
+            SizeF datewidth = e.Graphics.MeasureString("ردیف       شماره فاکتور             مبلغ                     ن", titlefont);
+            SizeF kindwidth = e.Graphics.MeasureString("ردیف        شماره فاکتور              مبلغ                         تاریخ             ن", titlefont);
+            e.Graphics.DrawString(headertext, titlefont, System.Drawing.Brushes.Black, new PointF(r.Right - 3, r.Top), f);
             bottomrectline += titlefont.GetHeight(e.Graphics) *2 - 4;
             // Top of the vertical column dividers, drawn once the rows of this page are known.
             int linetoppos = r.Top - 3;
@@ -168,7 +168,7 @@ namespace crane
             string invoiceamountstr;
 
             // print invoiceslist
-            for (int i = selctedworkcounter; i < dgv_selectedworks.Rows.Count; i++)
+            for (int i = selectedworkcounter; i < dgv_selectedworks.Rows.Count; i++)
             {
 
                 // Rows with no kind, or with an sdate outside the picked range, are skipped. They
@@ -182,12 +182,12 @@ namespace crane
                 // requested.
                 if (bottomrectline > r.Height - 70)
                 {
-                    selctedworkcounter = i;
+                    selectedworkcounter = i;
 
-                    e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(qqq3.Width) + 10, linetoppos), new Point(r.Right - (int)Math.Floor(qqq3.Width) + 10, r.Top - 7));
-                    e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(qqq2.Width) + 50, linetoppos), new Point(r.Right - (int)Math.Floor(qqq2.Width) + 50, r.Top - 7));
-                    e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(qqq.Width) + 50, linetoppos), new Point(r.Right - (int)Math.Floor(qqq.Width) + 50, r.Top - 7));
-                    e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(qqq1.Width) + 20, linetoppos), new Point(r.Right - (int)Math.Floor(qqq1.Width) + 20, r.Top - 7));
+                    e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(invnumwidth.Width) + 10, linetoppos), new Point(r.Right - (int)Math.Floor(invnumwidth.Width) + 10, r.Top - 7));
+                    e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(amountwidth.Width) + 50, linetoppos), new Point(r.Right - (int)Math.Floor(amountwidth.Width) + 50, r.Top - 7));
+                    e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(datewidth.Width) + 50, linetoppos), new Point(r.Right - (int)Math.Floor(datewidth.Width) + 50, r.Top - 7));
+                    e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(kindwidth.Width) + 20, linetoppos), new Point(r.Right - (int)Math.Floor(kindwidth.Width) + 20, r.Top - 7));
 
 
                     stringsize = e.Graphics.MeasureString(Classglobalvariables.companyaddress + "  " + Classglobalvariables.companyphone, titlefont);
@@ -201,56 +201,56 @@ namespace crane
                 }
 
                 // Row numbers follow the position in the grid, so skipped rows leave gaps.
-                e.Graphics.DrawString(Clfuncs.Persiannumbers((i+1).ToString()), titlefont, System.Drawing.Brushes.Black, new PointF((float)r.Right - 7, (float)r.Top), f);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers((i+1).ToString()), titlefont, System.Drawing.Brushes.Black, new PointF(r.Right - 7, r.Top), f);
                 
                 invoiceid = dgv_selectedworks.Rows[i].Cells["id"].Value.ToString();
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(invoiceid), titlefont, System.Drawing.Brushes.Black, new PointF(r.Right  - qqq3.Width, (float)r.Top), f);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(invoiceid), titlefont, System.Drawing.Brushes.Black, new PointF(r.Right  - invnumwidth.Width, r.Top), f);
 
                 invoiceamountstr = dgv_selectedworks.Rows[i].Cells["کل مبلغ"].Value.ToString();
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(invoiceamountstr), titlefont, System.Drawing.Brushes.Black, new PointF(r.Right - qqq2.Width + 32 , (float)r.Top), f);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(invoiceamountstr), titlefont, System.Drawing.Brushes.Black, new PointF(r.Right - amountwidth.Width + 32 , r.Top), f);
                 // The total lives in a field, so it carries over across pages. The amount cell
                 // must hold whole-number text for long.Parse.
                 invoiceamount += long.Parse(invoiceamountstr);
 
                 string sd = dgv_selectedworks.Rows[i].Cells["solardate"].Value.ToString();
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(sd), titlefont, System.Drawing.Brushes.Black, new PointF(r.Right -qqq.Width + 18, (float)r.Top), f);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(sd), titlefont, System.Drawing.Brushes.Black, new PointF(r.Right -datewidth.Width + 18, r.Top), f);
 
-                strr = dgv_selectedworks.Rows[i].Cells["نوع"].Value.ToString();
+                kindtext = dgv_selectedworks.Rows[i].Cells["نوع"].Value.ToString();
                 int fontstep = 0;
                 // Shrink the kind text one point at a time while it is wider than the space left
                 // of the date column, down to one point.
-                while (e.Graphics.MeasureString(strr, titlefont).Width > (r.Width - (qqq1.Width)) && fontstep < 10)
+                while (e.Graphics.MeasureString(kindtext, titlefont).Width > (r.Width - (kindwidth.Width)) && fontstep < 10)
                 {
                     fontstep++;
                     titlefont.Dispose();
                     titlefont = new Font("Arial", 11 - fontstep);
                 }
 
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(strr), titlefont, System.Drawing.Brushes.Black, new PointF(r.Right - qqq1.Width, (float)r.Top), f);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(kindtext), titlefont, System.Drawing.Brushes.Black, new PointF(r.Right - kindwidth.Width, r.Top), f);
                
                 // Go back to the base size so the next row and the footer are measured at 11
                 // points.
                 titlefont.Dispose();
                 titlefont = new Font("Arial", 11);
-                pppp = titlefont.GetHeight(e.Graphics);
+                lineheight = titlefont.GetHeight(e.Graphics);
                 // Each row takes one line height plus 15.
-                bottomrectline += pppp + 15;
+                bottomrectline += lineheight + 15;
                 r = new Rectangle(r.Left, (int)bottomrectline, r.Width, r.Height);
                 using (Pen rowline = new Pen(Brushes.Black, 1))
                     e.Graphics.DrawLine(rowline, new Point(r.Left, r.Top - 7), new Point(r.Right, r.Top - 7));
 
             }
-            bottomrectline += pppp + 15;
+            bottomrectline += lineheight + 15;
             // Dividers for the last page, from the header down to the last row.
-            e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(qqq3.Width) + 10, linetoppos), new Point(r.Right - (int)Math.Floor(qqq3.Width) + 10, r.Top - 7));
-            e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(qqq2.Width) + 50, linetoppos), new Point(r.Right - (int)Math.Floor(qqq2.Width) + 50, r.Top - 7));
-            e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(qqq.Width) + 50, linetoppos), new Point(r.Right - (int)Math.Floor(qqq.Width) + 50, r.Top - 7));
-            e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(qqq1.Width) + 20, linetoppos), new Point(r.Right - (int)Math.Floor(qqq1.Width) + 20, r.Top - 7));
+            e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(invnumwidth.Width) + 10, linetoppos), new Point(r.Right - (int)Math.Floor(invnumwidth.Width) + 10, r.Top - 7));
+            e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(amountwidth.Width) + 50, linetoppos), new Point(r.Right - (int)Math.Floor(amountwidth.Width) + 50, r.Top - 7));
+            e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(datewidth.Width) + 50, linetoppos), new Point(r.Right - (int)Math.Floor(datewidth.Width) + 50, r.Top - 7));
+            e.Graphics.DrawLine(new Pen(Brushes.Black, 1), new Point(r.Right - (int)Math.Floor(kindwidth.Width) + 20, linetoppos), new Point(r.Right - (int)Math.Floor(kindwidth.Width) + 20, r.Top - 7));
             r = new Rectangle(r.Left, (int)bottomrectline, r.Width, r.Height);
             titlefont = new Font("Arial", 13);
 
             // The grand total appears only on the final page.
-            e.Graphics.DrawString("جمع کل:" + Clfuncs.Persiannumbers( invoiceamount.ToString() + "ریال"), titlefont, System.Drawing.Brushes.Black, new PointF((float)r.Left + 5, (float)r.Top));
+            e.Graphics.DrawString("جمع کل:" + Clfuncs.Persiannumbers( invoiceamount.ToString() + "ریال"), titlefont, System.Drawing.Brushes.Black, new PointF(r.Left + 5, r.Top));
 
             stringsize = e.Graphics.MeasureString(Classglobalvariables.companyaddress + "  " + Classglobalvariables.companyphone, titlefont);
             descriptionposition = (r.Width - stringsize.Width) / 2;
@@ -320,13 +320,13 @@ namespace crane
             if (tmp != "")
                 StrList.Add(tmp);
 
-            string[] stt2;
-            stt2 = new string[StrList.Count];
+            string[] lines;
+            lines = new string[StrList.Count];
 
             for (int i = 0; i < StrList.Count; i++)
-                stt2[i] = StrList[i];
+                lines[i] = StrList[i];
 
-            return stt2;
+            return lines;
         }
         /// <summary>
         /// Returns per percent of num, floored. For example, percent(1119, 0.6) returns 6.
