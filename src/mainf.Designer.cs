@@ -749,7 +749,7 @@ namespace crane
             this.Text = "جرثقیل";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.mainf_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.mainf_Load);
             this.Shown += new System.EventHandler(this.mainf_Shown);
             this.EnabledChanged += new System.EventHandler(this.mainf_EnabledChanged);
             this.Resize += new System.EventHandler(this.mainf_Resize);

@@ -13,9 +13,9 @@ namespace crane
     {
         long selectedcustomerid = -1;
         DataSet dst_debts;
-        int debtorprincounter;
+        int debtorprintcounter;
 
-        public bool ifupdata = false;
+        public bool ifupdate = false;
 
         PrintDocument printtool = new PrintDocument();
         // The answer to the date question of the invoice job.
@@ -26,7 +26,7 @@ namespace crane
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void mainf_Load(object sender, EventArgs e)
         {
             if (System.Globalization.CultureInfo.CurrentCulture.Name == "fa-IR")
             {
@@ -68,15 +68,15 @@ namespace crane
 
         private void btn_payeds_Click(object sender, EventArgs e)
         {
-            frm_ok frmoksh = new frm_ok();
+            frm_ok frmok = new frm_ok();
             if (dgv_customerwnaf.SelectedRows.Count < 1)
             {
-                frmoksh.mess.Text = "هیچ مشتری ای انتخاب نشده است";
-                frmoksh.ShowDialog();
+                frmok.mess.Text = "هیچ مشتری ای انتخاب نشده است";
+                frmok.ShowDialog();
                 return;
             }
 
-            if (!testcustomedatagrid())
+            if (!testcustomerdatagrid())
                 return;
 
             receipf rpf = new receipf();
@@ -86,7 +86,7 @@ namespace crane
 
             rpf.customerdebt = long.Parse(dgv_customerwnaf.SelectedRows[0].Cells["بدهی"].Value.ToString());
             rpf.lbl_customername.Text = "رسید های  " + dgv_customerwnaf.SelectedRows[0].Cells["نام"].Value.ToString() + " " + dgv_customerwnaf.SelectedRows[0].Cells["نام خانوادگی"].Value.ToString() + "    شماره مشتری:" + selectedcustomerid.ToString();
-            rpf.maydataset=myado.payedbycustomerid(selectedcustomerid);
+            rpf.mydataset=myado.payedbycustomerid(selectedcustomerid);
             rpf.customerid = selectedcustomerid;
 
             rpf.ShowDialog();
@@ -229,23 +229,23 @@ namespace crane
 
             if (dgv_customerwnaf.SelectedRows.Count < 1)
             {
-                newcustomerf newcustomerform11 = new newcustomerf();
-                newcustomerform11.btn_change.Visible = false;
-                newcustomerform11.btn_remove.Visible = false;
-                newcustomerform11.btn_inv.Visible = true;
-                newcustomerform11.ShowDialog();
+                newcustomerf newcustomerform = new newcustomerf();
+                newcustomerform.btn_change.Visible = false;
+                newcustomerform.btn_remove.Visible = false;
+                newcustomerform.btn_inv.Visible = true;
+                newcustomerform.ShowDialog();
                 updateform();
 
                 return;
             }
 
-            if (!testcustomedatagrid())
+            if (!testcustomerdatagrid())
             {
-                newcustomerf newcustomerform12 = new newcustomerf();
-                newcustomerform12.btn_change.Visible = false;
-                newcustomerform12.btn_remove.Visible = false;
-                newcustomerform12.btn_inv.Visible = true;
-                newcustomerform12.ShowDialog();
+                newcustomerf newcustomerform = new newcustomerf();
+                newcustomerform.btn_change.Visible = false;
+                newcustomerform.btn_remove.Visible = false;
+                newcustomerform.btn_inv.Visible = true;
+                newcustomerform.ShowDialog();
                 updateform();
 
                 return;
@@ -267,11 +267,11 @@ namespace crane
             }
             else
             {
-                newcustomerf newcustomerform12 = new newcustomerf();
-                newcustomerform12.btn_change.Visible = false;
-                newcustomerform12.btn_remove.Visible = false;
-                newcustomerform12.btn_inv.Visible = true;
-                newcustomerform12.ShowDialog();
+                newcustomerf newcustomerform = new newcustomerf();
+                newcustomerform.btn_change.Visible = false;
+                newcustomerform.btn_remove.Visible = false;
+                newcustomerform.btn_inv.Visible = true;
+                newcustomerform.ShowDialog();
                 updateform();
             }
             
@@ -305,16 +305,16 @@ namespace crane
         private void btn_pay_Click(object sender, EventArgs e)
         {
 
-            frm_ok frmok11 = new frm_ok();
+            frm_ok frmok = new frm_ok();
 
             if (dgv_customerwnaf.SelectedRows.Count < 1)
             {
-                frmok11.mess.Text = "هیچ مشتری ای انتخاب نشده است";
-                frmok11.ShowDialog();
+                frmok.mess.Text = "هیچ مشتری ای انتخاب نشده است";
+                frmok.ShowDialog();
                 return;
             }
 
-            if (!testcustomedatagrid())
+            if (!testcustomerdatagrid())
                 return;
 
 
@@ -322,8 +322,8 @@ namespace crane
 
             if (dgv_customerwnaf.SelectedRows[0].Cells["شماره مشتری"].Value == null || dgv_customerwnaf.SelectedRows[0].Cells["شماره مشتری"].Value.ToString() == "")
             {
-                frmok11.mess.Text = "مشتری انتخاب نشده است";
-                frmok11.ShowDialog();
+                frmok.mess.Text = "مشتری انتخاب نشده است";
+                frmok.ShowDialog();
                 return;
             }
 
@@ -348,7 +348,7 @@ namespace crane
                 return;
             }
 
-            if (!testcustomedatagrid())
+            if (!testcustomerdatagrid())
                 return;
 
             addphonef apf = new addphonef();
@@ -438,8 +438,8 @@ namespace crane
 
         }
 
-        // функция проверки не пустот таблицы клиентов
-        private bool testcustomedatagrid()
+        // Checks that a customer with an id is selected in the customer grid.
+        private bool testcustomerdatagrid()
         {
             frm_ok oktmp = new frm_ok();
             if (dgv_customerwnaf.Rows.Count < 1)
@@ -533,25 +533,25 @@ namespace crane
 
         private void tsb_custommercorrect_Click(object sender, EventArgs e)
         {
-            newcustomerf newcustomerform1 = new newcustomerf();
-            newcustomerform1.Text = "انتخاب مشتری برای تغییر";
-            newcustomerform1.btn_change.Visible = true;
-            newcustomerform1.btn_remove.Visible = false;
-            newcustomerform1.next.Visible = false;
+            newcustomerf newcustomerform = new newcustomerf();
+            newcustomerform.Text = "انتخاب مشتری برای تغییر";
+            newcustomerform.btn_change.Visible = true;
+            newcustomerform.btn_remove.Visible = false;
+            newcustomerform.next.Visible = false;
 
-            if (newcustomerform1.ShowDialog() == DialogResult.Yes)
+            if (newcustomerform.ShowDialog() == DialogResult.Yes)
                 updateform();
 
         }
 
         private void tsb_removecustomer_Click(object sender, EventArgs e)
         {
-            newcustomerf newcustomerform1 = new newcustomerf();
-            newcustomerform1.next.Visible = false;
-            newcustomerform1.btn_remove.Visible = true;
-            newcustomerform1.Text = "انتخاب مشتری برای حذف";
+            newcustomerf newcustomerform = new newcustomerf();
+            newcustomerform.next.Visible = false;
+            newcustomerform.btn_remove.Visible = true;
+            newcustomerform.Text = "انتخاب مشتری برای حذف";
 
-            if (newcustomerform1.ShowDialog() == DialogResult.Yes)
+            if (newcustomerform.ShowDialog() == DialogResult.Yes)
                 updateform();
             
         }
@@ -625,8 +625,8 @@ namespace crane
                 // handlers from earlier jobs.
                 printtool.Dispose();
                 printtool = new PrintDocument();
-                printtool.BeginPrint += new PrintEventHandler(printdeptors_beginprint);
-                printtool.PrintPage += new PrintPageEventHandler(printdeptors_printpage);
+                printtool.BeginPrint += new PrintEventHandler(printdebtors_beginprint);
+                printtool.PrintPage += new PrintPageEventHandler(printdebtors_printpage);
                 PrintPreviewDialog ppd = new PrintPreviewDialog();
                 if(sender ==btn_printdebtorslist)
                 {
@@ -643,11 +643,11 @@ namespace crane
 
         }
 
-        private void printdeptors_beginprint(object sender, PrintEventArgs e)
+        private void printdebtors_beginprint(object sender, PrintEventArgs e)
         {
             // PaperSize and Margins are in hundredths of an inch, so the page is 5.70 × 8.23 in.
             // Each run, a print started from the preview window too, begins at the first debtor.
-            debtorprincounter = 0;
+            debtorprintcounter = 0;
             printtool.DefaultPageSettings.PaperSize = new PaperSize("dept", 570,823);
             printtool.DefaultPageSettings.Margins = new Margins(15, 15, 15, 20);
             printtool.OriginAtMargins = true;
@@ -655,9 +655,9 @@ namespace crane
         }
 
         /// <summary>
-        /// Called once per page. debtorprincounter carries the next row index between calls.
+        /// Called once per page. debtorprintcounter carries the next row index between calls.
         /// </summary>
-        private void printdeptors_printpage(object sender, PrintPageEventArgs e)
+        private void printdebtors_printpage(object sender, PrintPageEventArgs e)
         {
 
             classmyado clm = new classmyado();
@@ -686,8 +686,8 @@ namespace crane
             e.Graphics.DrawString(Classglobalvariables.companyname, ft, Brushes.Black, new PointF(rec.Left + centerpos, rec.Top));
 
 
-            float hight = ft.GetHeight(e.Graphics);
-            toppos += hight;
+            float height = ft.GetHeight(e.Graphics);
+            toppos += height;
             rec = new System.Drawing.Rectangle(e.MarginBounds.Left, (int)toppos, e.MarginBounds.Width, e.MarginBounds.Height);
             e.Graphics.DrawLine(new Pen(Brushes.Black, 2), new Point(rec.Left, rec.Top), new Point(rec.Right, rec.Top));
 
@@ -705,22 +705,21 @@ namespace crane
             e.Graphics.DrawString(columnname, ft2, Brushes.Black, new PointF(rec.Right - sz2.Width-3, rec.Top));
 
 
-            hight = ft.GetHeight(e.Graphics);
-            toppos += hight;
+            height = ft.GetHeight(e.Graphics);
+            toppos += height;
 
             rec = new System.Drawing.Rectangle(e.MarginBounds.Left, (int)toppos, e.MarginBounds.Width, e.MarginBounds.Height);
 
-            for(int i = debtorprincounter;i < dgv_debts.Rows.Count;i++)
+            for(int i = debtorprintcounter;i < dgv_debts.Rows.Count;i++)
             {
                 // The check runs before a row is drawn, so a row that starts just above the limit
                 // still prints. The remaining rows continue on the next page from index i.
                 if (toppos > e.MarginBounds.Height)
                 {
-                    debtorprincounter = i;
+                    debtorprintcounter = i;
                     e.HasMorePages = true;
                     return;
                 }
-                cusid = dgv_debts.Rows[0].Cells[2].Value.ToString();
                 if (dgv_debts.Rows[i].Cells["شماره مشتری"].Value == null)
                     continue;
 
@@ -754,8 +753,8 @@ namespace crane
                     e.Graphics.DrawString(phones, ft2, Brushes.Black, new PointF(rec.Right - sz2.Width, rec.Top));
                 }
 
-                hight = ft2.GetHeight(e.Graphics);
-                toppos += hight;
+                height = ft2.GetHeight(e.Graphics);
+                toppos += height;
                 rec = new System.Drawing.Rectangle(e.MarginBounds.Left, (int)toppos, e.MarginBounds.Width, e.MarginBounds.Height);
             }
 
@@ -764,11 +763,11 @@ namespace crane
 
         private void mainf_EnabledChanged(object sender, EventArgs e)
         {
-            // ifupdata is public so other code can ask for a refresh. It is consumed once, when
+            // ifupdate is public so other code can ask for a refresh. It is consumed once, when
             // this form becomes enabled again.
-            if (this.Enabled && ifupdata)
+            if (this.Enabled && ifupdate)
             {
-                ifupdata = false;
+                ifupdate = false;
                 this.updateform();
             }
         }
@@ -843,8 +842,6 @@ namespace crane
                 printtool.BeginPrint += new PrintEventHandler(printselectedinv_beginprint);
                 printtool.PrintPage += new PrintPageEventHandler(printselectedinv_printpage);
                 PrintPreviewDialog ppd = new PrintPreviewDialog();
-                
-                debtorprincounter = 0;
 
                 // The date question is asked once per job, before it renders: Mono's preview
                 // starts the job again from its paint while a question is open, and that run
@@ -1343,7 +1340,7 @@ namespace crane
 
             DateTime startt, endt;
             string datestr = "";
-            int curpricefor540 = 0;
+            int toppos = 0;
 
             startt = DateTime.Parse(myrow["sdate"].ToString());
             endt = DateTime.Parse(myrow["edate"].ToString());
@@ -1369,195 +1366,195 @@ namespace crane
                 e.Graphics.DrawString(datestr, forinvnum, Brushes.Black, new PointF(allarea.Left + 140, allarea.Top + 50), sf);
             }
 
-            Font forname111 = new Font("Arial", 12, FontStyle.Bold);
+            Font fortext = new Font("Arial", 12, FontStyle.Bold);
 
-            // curpricefor540 is the running y position. This first pass draws the labels: 100 for
+            // toppos is the running y position. This first pass draws the labels: 100 for
             // the requester, 130 for the crane and route, then 160 and 190 for the price rows.
-            curpricefor540 += 100;
-            e.Graphics.DrawString("نام درخواست کننده:", forname111, Brushes.Black, new PointF(allarea.Right - 15, curpricefor540), sf);
-            e.Graphics.DrawString("جهت:", forname111, Brushes.Black, new PointF(allarea.Right - 300, curpricefor540), sf);
-            curpricefor540 += 30;
-            e.Graphics.DrawString("توسط:", forname111, Brushes.Black, new PointF(allarea.Right - 15, curpricefor540), sf);
-            e.Graphics.DrawString("مبدأ:", forname111, Brushes.Black, new PointF(allarea.Right - 300, curpricefor540), sf);
-            e.Graphics.DrawString("مقصد:", forname111, Brushes.Black, new PointF(allarea.Right - 510, curpricefor540), sf);
-            curpricefor540 += 30;
+            toppos += 100;
+            e.Graphics.DrawString("نام درخواست کننده:", fortext, Brushes.Black, new PointF(allarea.Right - 15, toppos), sf);
+            e.Graphics.DrawString("جهت:", fortext, Brushes.Black, new PointF(allarea.Right - 300, toppos), sf);
+            toppos += 30;
+            e.Graphics.DrawString("توسط:", fortext, Brushes.Black, new PointF(allarea.Right - 15, toppos), sf);
+            e.Graphics.DrawString("مبدأ:", fortext, Brushes.Black, new PointF(allarea.Right - 300, toppos), sf);
+            e.Graphics.DrawString("مقصد:", fortext, Brushes.Black, new PointF(allarea.Right - 510, toppos), sf);
+            toppos += 30;
 
             if (bool.Parse(myrow["isagreeded"].ToString()))
             {
-                curpricefor540 += 10;
+                toppos += 10;
 
-                forname111 = new Font("Arial", 11);
+                fortext = new Font("Arial", 11);
 
 
                 // The total is an int product of minp and setcounts. Under the default unchecked
                 // context, a product over int.MaxValue wraps around.
                 e.Graphics.DrawString(Clfuncs.Persiannumbers("مبلغ اجاره بهاء 1 دستگاه جرثقیل:" + Clfuncs.addCommas(myrow["minp"].ToString(), 3))+" ریال  جمع کل: "+Clfuncs.Persiannumbers(Clfuncs.addCommas((int.Parse(myrow["minp"].ToString()) * int.Parse(myrow["setcounts"].ToString())).ToString(), 3) + " ریال"),
-                    forname111, Brushes.Black,
-                    new PointF(allarea.Right - 15, curpricefor540), sf);
-                curpricefor540 += 30;
+                    fortext, Brushes.Black,
+                    new PointF(allarea.Right - 15, toppos), sf);
+                toppos += 30;
 
                 // The trailer line is drawn only when onekp is positive.
                 if (int.Parse(myrow["onekp"].ToString()) > 0)
                 {
                     e.Graphics.DrawString(Clfuncs.Persiannumbers("مبلغ اجاره بهاء 1 دستگاه تریلی:" + Clfuncs.addCommas(myrow["distanceik"].ToString(), 3))+" ریال  جمع کل: "+Clfuncs.Persiannumbers(Clfuncs.addCommas((int.Parse(myrow["onekp"].ToString()) * int.Parse(myrow["distanceik"].ToString())).ToString(), 3)+" ریال"),
-                                  forname111, Brushes.Black,
-                                  new PointF(allarea.Right - 15, curpricefor540), sf);
+                                  fortext, Brushes.Black,
+                                  new PointF(allarea.Right - 15, toppos), sf);
                 }
-                forname111 = new Font("Arial", 12, FontStyle.Bold);
-                // This cancels the 10-unit nudge made at 1255, so the amount rows land at 240, the
+                fortext = new Font("Arial", 12, FontStyle.Bold);
+                // This cancels the 10-unit nudge made above, so the amount rows land at 240, the
                 // same as for an in-city hourly invoice.
-                curpricefor540 -= 10;
+                toppos -= 10;
             }
             else
             {
-                e.Graphics.DrawString("ساعت حرکت:", forname111, Brushes.Black, new PointF(allarea.Right - 15, curpricefor540), sf);
-                e.Graphics.DrawString("ساعت خاتمه:", forname111, Brushes.Black, new PointF(allarea.Right - 300, curpricefor540), sf);
-                e.Graphics.DrawString("کل ساعت کار:", forname111, Brushes.Black, new PointF(allarea.Right - 510, curpricefor540), sf);
+                e.Graphics.DrawString("ساعت حرکت:", fortext, Brushes.Black, new PointF(allarea.Right - 15, toppos), sf);
+                e.Graphics.DrawString("ساعت خاتمه:", fortext, Brushes.Black, new PointF(allarea.Right - 300, toppos), sf);
+                e.Graphics.DrawString("کل ساعت کار:", fortext, Brushes.Black, new PointF(allarea.Right - 510, toppos), sf);
 
-                curpricefor540 += 30;
+                toppos += 30;
 
-                e.Graphics.DrawString("مبلغ برای", forname111, Brushes.Black, new PointF(allarea.Right - 15, curpricefor540), sf);
-                e.Graphics.DrawString("ساعت", forname111, Brushes.Black, new PointF(allarea.Right - 98, curpricefor540 - 6), sf);
+                e.Graphics.DrawString("مبلغ برای", fortext, Brushes.Black, new PointF(allarea.Right - 15, toppos), sf);
+                e.Graphics.DrawString("ساعت", fortext, Brushes.Black, new PointF(allarea.Right - 98, toppos - 6), sf);
 
-                forname111 = new Font("Arial", 10);
+                fortext = new Font("Arial", 10);
 
-                e.Graphics.DrawString("ـــــــــــــ", forname111, Brushes.Black, new PointF(allarea.Right - 95, curpricefor540), sf);
+                e.Graphics.DrawString("ـــــــــــــ", fortext, Brushes.Black, new PointF(allarea.Right - 95, toppos), sf);
 
 
-                e.Graphics.DrawString(":", new Font("Arial", 12, FontStyle.Bold), Brushes.Black, new PointF(allarea.Right - 135, curpricefor540), sf);
+                e.Graphics.DrawString(":", new Font("Arial", 12, FontStyle.Bold), Brushes.Black, new PointF(allarea.Right - 135, toppos), sf);
 
-                forname111 = new Font("Arial", 12, FontStyle.Bold);
+                fortext = new Font("Arial", 12, FontStyle.Bold);
 
-                e.Graphics.DrawString("روز", forname111, Brushes.Black, new PointF(allarea.Right - 98, curpricefor540 + 10), sf);
-                e.Graphics.DrawString("ساعت اضافه:", forname111, Brushes.Black, new PointF(allarea.Right - 300, curpricefor540), sf);
+                e.Graphics.DrawString("روز", fortext, Brushes.Black, new PointF(allarea.Right - 98, toppos + 10), sf);
+                e.Graphics.DrawString("ساعت اضافه:", fortext, Brushes.Black, new PointF(allarea.Right - 300, toppos), sf);
 
-                e.Graphics.DrawString("جمع کل:", forname111, Brushes.Black, new PointF(allarea.Right - 510, curpricefor540), sf);
+                e.Graphics.DrawString("جمع کل:", fortext, Brushes.Black, new PointF(allarea.Right - 510, toppos), sf);
 
                 // An out-of-city invoice gets one more row at 220, which pushes the amount rows to
                 // 270.
                 if (!bool.Parse(myrow["inthecity"].ToString()))
                 {
-                    curpricefor540 += 30;
-                    e.Graphics.DrawString("مبلغ برای هر کیلومتر:", forname111, Brushes.Black, new PointF(allarea.Right - 15, curpricefor540), sf);
+                    toppos += 30;
+                    e.Graphics.DrawString("مبلغ برای هر کیلومتر:", fortext, Brushes.Black, new PointF(allarea.Right - 15, toppos), sf);
 
-                    e.Graphics.DrawString("کیلومتر راه طی شده:", forname111, Brushes.Black, new PointF(allarea.Right - 300, curpricefor540), sf);
+                    e.Graphics.DrawString("کیلومتر راه طی شده:", fortext, Brushes.Black, new PointF(allarea.Right - 300, toppos), sf);
 
-                    e.Graphics.DrawString("جمع کل:", forname111, Brushes.Black, new PointF(allarea.Right - 510, curpricefor540), sf);
+                    e.Graphics.DrawString("جمع کل:", fortext, Brushes.Black, new PointF(allarea.Right - 510, toppos), sf);
                 }
             }
 
-            curpricefor540 += 50;
-            e.Graphics.DrawString("کل مبلغ به عدد:", forname111, Brushes.Black, new PointF(allarea.Right - 15, curpricefor540), sf);
+            toppos += 50;
+            e.Graphics.DrawString("کل مبلغ به عدد:", fortext, Brushes.Black, new PointF(allarea.Right - 15, toppos), sf);
 
-            curpricefor540 += 30;
-            e.Graphics.DrawString("کل مبلغ به حروف:", forname111, Brushes.Black, new PointF(allarea.Right - 15, curpricefor540), sf);
+            toppos += 30;
+            e.Graphics.DrawString("کل مبلغ به حروف:", fortext, Brushes.Black, new PointF(allarea.Right - 15, toppos), sf);
 
-            curpricefor540 += 30;
+            toppos += 30;
 
             DataSet discriptionds = myado.finddiscription(workid);
 
-            forname111 = new Font("Arial", 11);
+            fortext = new Font("Arial", 11);
 
             if (discriptionds.Tables[0].Rows.Count > 0)
             {
 
                 // The description font steps down from 11 to 7 while the text is wider than 707.
                 // At 7 it is drawn even if it still does not fit.
-                if (e.Graphics.MeasureString(Clfuncs.Persiannumbers(discriptionds.Tables[0].Rows[0]["discription"].ToString()), forname111).Width > 707)
-                    forname111 = new Font("Arial", 10);
+                if (e.Graphics.MeasureString(Clfuncs.Persiannumbers(discriptionds.Tables[0].Rows[0]["discription"].ToString()), fortext).Width > 707)
+                    fortext = new Font("Arial", 10);
 
-                if (e.Graphics.MeasureString(Clfuncs.Persiannumbers(discriptionds.Tables[0].Rows[0]["discription"].ToString()), forname111).Width > 707)
-                    forname111 = new Font("Arial", 9);
+                if (e.Graphics.MeasureString(Clfuncs.Persiannumbers(discriptionds.Tables[0].Rows[0]["discription"].ToString()), fortext).Width > 707)
+                    fortext = new Font("Arial", 9);
 
-                if (e.Graphics.MeasureString(Clfuncs.Persiannumbers(discriptionds.Tables[0].Rows[0]["discription"].ToString()), forname111).Width > 707)
-                    forname111 = new Font("Arial", 8);
+                if (e.Graphics.MeasureString(Clfuncs.Persiannumbers(discriptionds.Tables[0].Rows[0]["discription"].ToString()), fortext).Width > 707)
+                    fortext = new Font("Arial", 8);
 
-                if (e.Graphics.MeasureString(Clfuncs.Persiannumbers(discriptionds.Tables[0].Rows[0]["discription"].ToString()), forname111).Width > 707)
-                    forname111 = new Font("Arial", 7);
+                if (e.Graphics.MeasureString(Clfuncs.Persiannumbers(discriptionds.Tables[0].Rows[0]["discription"].ToString()), fortext).Width > 707)
+                    fortext = new Font("Arial", 7);
 
 
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(discriptionds.Tables[0].Rows[0]["discription"].ToString()), forname111, Brushes.Black, new PointF(allarea.Right - 85, curpricefor540), sf);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(discriptionds.Tables[0].Rows[0]["discription"].ToString()), fortext, Brushes.Black, new PointF(allarea.Right - 85, toppos), sf);
             }
 
-            forname111 = new Font("Arial", 12, FontStyle.Bold);
+            fortext = new Font("Arial", 12, FontStyle.Bold);
 
-            e.Graphics.DrawString("توضیحات:", forname111, Brushes.Black, new PointF(allarea.Right - 15, curpricefor540), sf);
+            e.Graphics.DrawString("توضیحات:", fortext, Brushes.Black, new PointF(allarea.Right - 15, toppos), sf);
 
 
-            curpricefor540 += 50;
+            toppos += 50;
 
-            e.Graphics.DrawString("امضا درخواست کننده:", forname111, Brushes.Black, new PointF(allarea.Right - 100, curpricefor540), sf);
+            e.Graphics.DrawString("امضا درخواست کننده:", fortext, Brushes.Black, new PointF(allarea.Right - 100, toppos), sf);
             // Adding the measured width puts the left end of the signature label 100 units inside
             // allarea.Left.
-            e.Graphics.DrawString("امضا متصدی:", forname111, Brushes.Black, new PointF(allarea.Left + 100 + e.Graphics.MeasureString("امضا متصدی:", forname111).Width, curpricefor540), sf);
+            e.Graphics.DrawString("امضا متصدی:", fortext, Brushes.Black, new PointF(allarea.Left + 100 + e.Graphics.MeasureString("امضا متصدی:", fortext).Width, toppos), sf);
 
             // The second pass fills in values on the same rows as the labels. Every increment
             // below must mirror the first pass so that values line up with their labels.
-            curpricefor540 = 100;
+            toppos = 100;
 
-            forname111 = new Font("Arial", 11);
+            fortext = new Font("Arial", 11);
 
             // The name comes from the selected row of the customer grid, so a customer row must be
             // selected while printing. Each shrink loop drops the font by 1 point. Text too wide
             // even at 1 point would reach size 0, where the Font constructor throws
             // ArgumentException.
-            while (e.Graphics.MeasureString(Clfuncs.Persiannumbers(dgv_customerwnaf.SelectedRows[0].Cells[0].Value.ToString() + " " + dgv_customerwnaf.SelectedRows[0].Cells[1].Value.ToString()), forname111).Width > 174)
+            while (e.Graphics.MeasureString(Clfuncs.Persiannumbers(dgv_customerwnaf.SelectedRows[0].Cells[0].Value.ToString() + " " + dgv_customerwnaf.SelectedRows[0].Cells[1].Value.ToString()), fortext).Width > 174)
             {
-                forname111 = new Font("Arial", forname111.Size-1);
+                fortext = new Font("Arial", fortext.Size-1);
             }
-            e.Graphics.DrawString(Clfuncs.Persiannumbers(dgv_customerwnaf.SelectedRows[0].Cells[0].Value.ToString() + " " + dgv_customerwnaf.SelectedRows[0].Cells[1].Value.ToString()), forname111, Brushes.Black, new PointF(allarea.Right - 126, curpricefor540), sf);
+            e.Graphics.DrawString(Clfuncs.Persiannumbers(dgv_customerwnaf.SelectedRows[0].Cells[0].Value.ToString() + " " + dgv_customerwnaf.SelectedRows[0].Cells[1].Value.ToString()), fortext, Brushes.Black, new PointF(allarea.Right - 126, toppos), sf);
 
-            forname111 = new Font("Arial", 11);
+            fortext = new Font("Arial", 11);
 
-            while (e.Graphics.MeasureString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["type"].ToString()), forname111).Width > 470)
+            while (e.Graphics.MeasureString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["type"].ToString()), fortext).Width > 470)
             {
-                forname111 = new Font("Arial", forname111.Size - 1);
+                fortext = new Font("Arial", fortext.Size - 1);
             }
 
-            e.Graphics.DrawString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["type"].ToString()), forname111, Brushes.Black, new PointF(allarea.Right - 333, curpricefor540), sf);
-            curpricefor540 += 30;
+            e.Graphics.DrawString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["type"].ToString()), fortext, Brushes.Black, new PointF(allarea.Right - 333, toppos), sf);
+            toppos += 30;
 
-            forname111 = new Font("Arial", 11);
+            fortext = new Font("Arial", 11);
 
 
             if (bool.Parse(myrow["isagreeded"].ToString()))
             {
-                while(e.Graphics.MeasureString(myrow["cranename"].ToString(),forname111).Width>300)
+                while(e.Graphics.MeasureString(myrow["cranename"].ToString(),fortext).Width>300)
                 {
-                    forname111 = new Font("Arial", forname111.Size - 1);
+                    fortext = new Font("Arial", fortext.Size - 1);
                 }
 
                 // With DirectionRightToLeft, the measured width fixes how far left the text
                 // extends from Right - 55.
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(myrow["cranename"].ToString()), forname111, Brushes.Black, new PointF(allarea.Right - 55, curpricefor540), sf);
-                forname111 = new Font("Arial", 11);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(myrow["cranename"].ToString()), fortext, Brushes.Black, new PointF(allarea.Right - 55, toppos), sf);
+                fortext = new Font("Arial", 11);
             }
             else
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(myrow["setcounts"].ToString() + " دستگاه " + myrow["cranename"].ToString()), forname111, Brushes.Black, new PointF(allarea.Right - 55, curpricefor540), sf);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(myrow["setcounts"].ToString() + " دستگاه " + myrow["cranename"].ToString()), fortext, Brushes.Black, new PointF(allarea.Right - 55, toppos), sf);
 
-            while (e.Graphics.MeasureString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["source"].ToString()), forname111).Width > 173)
+            while (e.Graphics.MeasureString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["source"].ToString()), fortext).Width > 173)
             {
-                forname111 = new Font("Arial", forname111.Size - 1);
+                fortext = new Font("Arial", fortext.Size - 1);
             }
 
-            e.Graphics.DrawString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["source"].ToString()), forname111, Brushes.Black, new PointF(allarea.Right - 328, curpricefor540), sf);
+            e.Graphics.DrawString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["source"].ToString()), fortext, Brushes.Black, new PointF(allarea.Right - 328, toppos), sf);
 
-            forname111 = new Font("Arial", 11);
+            fortext = new Font("Arial", 11);
 
-            while (e.Graphics.MeasureString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["distination"].ToString()), forname111).Width > 256)
+            while (e.Graphics.MeasureString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["distination"].ToString()), fortext).Width > 256)
             {
-                forname111 = new Font("Arial", forname111.Size - 1);
+                fortext = new Font("Arial", fortext.Size - 1);
             }
 
-            e.Graphics.DrawString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["distination"].ToString()), forname111, Brushes.Black, new PointF(allarea.Right - 547, curpricefor540), sf);
-            curpricefor540 += 30;
+            e.Graphics.DrawString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["distination"].ToString()), fortext, Brushes.Black, new PointF(allarea.Right - 547, toppos), sf);
+            toppos += 30;
 
-            forname111 = new Font("Arial", 11);
+            fortext = new Font("Arial", 11);
 
             // Total hours as a fraction. Example: 3.5 h shows as "3:30", and a whole 4 h shows as
             // 4 followed by the hour word. Minutes are floored and not padded, so 2 h 5 min shows
             // as "2:5".
-            double hou=(endt-startt).TotalHours;
+            double hours=(endt-startt).TotalHours;
 
             string stimestr = string.Format("{0:d}:{1:d}", startt.Hour, startt.Minute);
             
@@ -1571,10 +1568,10 @@ namespace crane
             if(endt.Minute<10)
                 etimestr = etimestr.Insert(etimestr.Length - 1, "0");
 
-                string allhourstr = Math.Floor(hou).ToString() ;
+                string allhourstr = Math.Floor(hours).ToString() ;
 
-                if (Math.Floor((hou - Math.Floor(hou)) * 60) > 0)
-                    allhourstr += ":" + Math.Floor((hou - Math.Floor(hou)) * 60).ToString();
+                if (Math.Floor((hours - Math.Floor(hours)) * 60) > 0)
+                    allhourstr += ":" + Math.Floor((hours - Math.Floor(hours)) * 60).ToString();
                 else
                     allhourstr += "ساعت";
 
@@ -1584,21 +1581,21 @@ namespace crane
             }
             else
             {
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(stimestr), forname111, Brushes.Black, new PointF(allarea.Right - 96, curpricefor540), sf);
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(etimestr), forname111, Brushes.Black, new PointF(allarea.Right - 377, curpricefor540), sf);
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(allhourstr), forname111, Brushes.Black, new PointF(allarea.Right - 590, curpricefor540), sf);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(stimestr), fortext, Brushes.Black, new PointF(allarea.Right - 96, toppos), sf);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(etimestr), fortext, Brushes.Black, new PointF(allarea.Right - 377, toppos), sf);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(allhourstr), fortext, Brushes.Black, new PointF(allarea.Right - 590, toppos), sf);
             }
 
-            curpricefor540 += 30;
+            toppos += 30;
 
             // The charge is minp plus excp for each hour past minh, and nothing extra below minh.
             // Example: minh 4, minp 2,000,000, excp 300,000 and 5.5 h give 2,000,000 + 1.5 ×
             // 300,000 = 2,450,000.
-            double restofhour = hou - int.Parse(workds.Tables[0].Rows[0]["minh"].ToString());
+            double restofhour = hours - int.Parse(workds.Tables[0].Rows[0]["minh"].ToString());
 
-            int excpo = int.Parse(workds.Tables[0].Rows[0]["excp"].ToString());
+            int excp = int.Parse(workds.Tables[0].Rows[0]["excp"].ToString());
 
-            double exwcpr = int.Parse(workds.Tables[0].Rows[0]["minp"].ToString()) + ((restofhour > 0) ? (restofhour * excpo) : (0));
+            double hourlytotal = int.Parse(workds.Tables[0].Rows[0]["minp"].ToString()) + ((restofhour > 0) ? (restofhour * excp) : (0));
 
 
             if (bool.Parse(myrow["isagreeded"].ToString()))
@@ -1610,52 +1607,52 @@ namespace crane
                 // One-digit minh is drawn 5 units further left than two-digit minh, so the two
                 // widths sit in the same spot.
                 if (int.Parse(workds.Tables[0].Rows[0]["minh"].ToString()) < 10)
-                    e.Graphics.DrawString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["minh"].ToString()), forname111, Brushes.Black, new PointF(allarea.Right - 80, curpricefor540), sf);
+                    e.Graphics.DrawString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["minh"].ToString()), fortext, Brushes.Black, new PointF(allarea.Right - 80, toppos), sf);
                 else
-                    e.Graphics.DrawString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["minh"].ToString()), forname111, Brushes.Black, new PointF(allarea.Right - 75, curpricefor540), sf);
+                    e.Graphics.DrawString(Clfuncs.Persiannumbers(workds.Tables[0].Rows[0]["minh"].ToString()), fortext, Brushes.Black, new PointF(allarea.Right - 75, toppos), sf);
 
 
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(Clfuncs.addCommas(workds.Tables[0].Rows[0]["minp"].ToString(), 3)+" ریال"), forname111, Brushes.Black, new PointF(allarea.Right - 143, curpricefor540), sf);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(Clfuncs.addCommas(workds.Tables[0].Rows[0]["minp"].ToString(), 3)+" ریال"), fortext, Brushes.Black, new PointF(allarea.Right - 143, toppos), sf);
 
 
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(Clfuncs.addCommas(workds.Tables[0].Rows[0]["excp"].ToString(), 3) + " ریال"), forname111, Brushes.Black, new PointF(allarea.Right - 377, curpricefor540), sf);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(Clfuncs.addCommas(workds.Tables[0].Rows[0]["excp"].ToString(), 3) + " ریال"), fortext, Brushes.Black, new PointF(allarea.Right - 377, toppos), sf);
 
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(Clfuncs.addCommas(exwcpr.ToString(),3)+" ریال"), forname111, Brushes.Black, new PointF(allarea.Right - 557, curpricefor540), sf);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(Clfuncs.addCommas(hourlytotal.ToString(),3)+" ریال"), fortext, Brushes.Black, new PointF(allarea.Right - 557, toppos), sf);
             }
 
             if (!bool.Parse(myrow["inthecity"].ToString()) && !bool.Parse(myrow["isagreeded"].ToString()))
             {
-                curpricefor540 += 30;
-                int price2 = (int.Parse(myrow["onekp"].ToString()) * int.Parse(workds.Tables[0].Rows[0]["distanceik"].ToString()));
+                toppos += 30;
+                int distancetotal = (int.Parse(myrow["onekp"].ToString()) * int.Parse(workds.Tables[0].Rows[0]["distanceik"].ToString()));
 
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(Clfuncs.addCommas(myrow["onekp"].ToString(),3))+" ریال", forname111, Brushes.Black, new PointF(allarea.Right - 146, curpricefor540), sf);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(Clfuncs.addCommas(myrow["onekp"].ToString(),3))+" ریال", fortext, Brushes.Black, new PointF(allarea.Right - 146, toppos), sf);
 
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(myrow["distanceik"].ToString()), forname111, Brushes.Black, new PointF(allarea.Right - 420, curpricefor540), sf);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(myrow["distanceik"].ToString()), fortext, Brushes.Black, new PointF(allarea.Right - 420, toppos), sf);
 
-                e.Graphics.DrawString(Clfuncs.Persiannumbers(Clfuncs.addCommas(price2.ToString(),3)+" ریال"), forname111, Brushes.Black, new PointF(allarea.Right - 557, curpricefor540), sf);
+                e.Graphics.DrawString(Clfuncs.Persiannumbers(Clfuncs.addCommas(distancetotal.ToString(),3)+" ریال"), fortext, Brushes.Black, new PointF(allarea.Right - 557, toppos), sf);
             }
 
             // The amount in digits lands at 240, or at 270 out of city, matching the labels from
             // the first pass.
-            curpricefor540 += 50;
+            toppos += 50;
 
-            e.Graphics.DrawString(Clfuncs.Persiannumbers(Clfuncs.addCommas(workds.Tables[0].Rows[0]["total"].ToString(),3))+" ریال", forname111, Brushes.Black, new PointF(allarea.Right - 108, curpricefor540), sf);
+            e.Graphics.DrawString(Clfuncs.Persiannumbers(Clfuncs.addCommas(workds.Tables[0].Rows[0]["total"].ToString(),3))+" ریال", fortext, Brushes.Black, new PointF(allarea.Right - 108, toppos), sf);
 
-            curpricefor540 += 30;
+            toppos += 30;
 
             // total must fit in an int. A larger stored value makes int.Parse throw
             // OverflowException before it is spelled out.
-            e.Graphics.DrawString(Clfuncs.Persiannumbers(digtostr(int.Parse(workds.Tables[0].Rows[0]["total"].ToString())))+" ریال", forname111, Brushes.Black, new PointF(allarea.Right - 125, curpricefor540), sf);
+            e.Graphics.DrawString(Clfuncs.Persiannumbers(digtostr(int.Parse(workds.Tables[0].Rows[0]["total"].ToString())))+" ریال", fortext, Brushes.Black, new PointF(allarea.Right - 125, toppos), sf);
 
-            curpricefor540 += 30;
+            toppos += 30;
 
-            sz = e.Graphics.MeasureString(Classglobalvariables.companyaddress + "  " + Classglobalvariables.companyphone, forname111);
+            sz = e.Graphics.MeasureString(Classglobalvariables.companyaddress + "  " + Classglobalvariables.companyphone, fortext);
 
             float centerpos = (allarea.Width - sz.Width) / 2;
 
-            forname111 = new Font("Arial", 12);
+            fortext = new Font("Arial", 12);
 
-            e.Graphics.DrawString(Clfuncs.Persiannumbers(Classglobalvariables.companyaddress + " تلفن:" + Classglobalvariables.companyphone), forname111, Brushes.Black, new PointF(centerpos, allarea.Bottom-25));
+            e.Graphics.DrawString(Clfuncs.Persiannumbers(Classglobalvariables.companyaddress + " تلفن:" + Classglobalvariables.companyphone), fortext, Brushes.Black, new PointF(centerpos, allarea.Bottom-25));
 
             return false;
         }

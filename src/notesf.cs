@@ -75,7 +75,7 @@ namespace crane
 
         private void changed()
         {
-            father.ifupdata = true;
+            father.ifupdate = true;
             loadnotes();
         }
 

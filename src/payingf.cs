@@ -36,7 +36,7 @@ namespace crane
                 f.ShowDialog();
                 return;
             }
-            father.ifupdata = true;
+            father.ifupdate = true;
             lbl_debt.Text = debt.ToString();
         }
 

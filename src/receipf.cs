@@ -7,7 +7,7 @@ namespace crane
     {
         public mainf father;
         public long customerdebt;
-        public System.Data.DataSet maydataset;
+        public System.Data.DataSet mydataset;
         public long customerid;
 
         public receipf()
@@ -23,7 +23,7 @@ namespace crane
 
         private void showpays()
         {
-            dgv_payed.DataSource = maydataset.Tables[0];
+            dgv_payed.DataSource = mydataset.Tables[0];
             dgv_payed.Columns["id"].Visible = false;
         }
 
@@ -42,8 +42,8 @@ namespace crane
             myado.deletepaybypayid(long.Parse(row.Cells["id"].Value.ToString()));
             myado.registercustomerdebtbyid(customerdebt + amount, customerid);
             customerdebt += (long)amount;
-            father.ifupdata = true;
-            maydataset = myado.payedbycustomerid(customerid);
+            father.ifupdate = true;
+            mydataset = myado.payedbycustomerid(customerid);
             showpays();
         }
 

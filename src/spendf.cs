@@ -29,7 +29,7 @@ namespace crane
             }
             classmyado myado = new classmyado();
             myado.inserttoextenditures(tbx_type.Text, pdtp_date.GregorianDate, amount);
-            father.ifupdata = true;
+            father.ifupdate = true;
             this.Close();
         }
 

@@ -210,7 +210,7 @@ namespace cranetests
             Assert.AreEqual(2, Render(ppd.Document).Length);
             ppd.Close();
             Assert.AreEqual(2, pages.Length);
-            int next = Ui.Get<int>(m, "debtorprincounter");
+            int next = Ui.Get<int>(m, "debtorprintcounter");
             Assert.That(next, Is.GreaterThan(30) & Is.LessThan(50));
             // The second page holds the rest of the rows.
             Bitmap p2 = (Bitmap)pages[1].Image;

@@ -226,7 +226,7 @@ namespace cranetests
             Assert.AreEqual("نقد", t.Rows[0]["توضیحات"]);
             // The main window reloaded its debts when it came back.
             Assert.IsTrue(m.Enabled);
-            Assert.IsFalse(m.ifupdata);
+            Assert.IsFalse(m.ifupdate);
             Assert.AreEqual(300.0, Ui.Get<DataGridView>(m, "dgv_debts").Rows[0].Cells["بدهی"].Value);
             m.Dispose();
         }
@@ -259,7 +259,7 @@ namespace cranetests
             rf.father = m;
             rf.customerdebt = 200;
             rf.lbl_customername.Text = "رسید های علی رضایی";
-            rf.maydataset = myado.payedbycustomerid(id);
+            rf.mydataset = myado.payedbycustomerid(id);
             rf.customerid = id;
             int left = -1;
             Ui.Run(() => rf.ShowDialog(), (Action<Form>)(f =>
