@@ -18,7 +18,7 @@ namespace crane
         /// The database file is expected beside the executable. The size limit in the string is in
         /// megabytes.
         /// </summary>
-        string conncectionstring = "datasource=" + Path.GetDirectoryName(Application.ExecutablePath) + "\\cranedata.sdf;Max Database Size=4091";
+        string connectionstring = "datasource=" + Path.GetDirectoryName(Application.ExecutablePath) + "\\cranedata.sdf;Max Database Size=4091";
         SqlCeConnection con;
         /// <summary>
         /// This one adapter is shared by every query method, and each call swaps in its own
@@ -28,7 +28,7 @@ namespace crane
 
         public classmyado()
         {
-            con = new SqlCeConnection(conncectionstring);
+            con = new SqlCeConnection(connectionstring);
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace crane
         /// Both arguments are matched as prefixes. Empty strings become "%" and match every
         /// customer. The column aliases are display headers for the grid.
         /// </summary>
-        public DataSet fiendcustomerbynameandfamily(string name, string family)
+        public DataSet findcustomerbynameandfamily(string name, string family)
         {
 
             DataSet ds = new DataSet();
@@ -336,7 +336,7 @@ namespace crane
 
 
 
-        public DataSet fiendphonebyid(long customerid)
+        public DataSet findphonebyid(long customerid)
         {
 
             DataSet ds = new DataSet();
@@ -356,7 +356,7 @@ namespace crane
         /// day still match. For example, with dto at midnight of day D, the limit becomes midnight
         /// of D+1, which itself no longer matches.
         /// </summary>
-        public DataSet fiendworkbycustomerid(long customerid, DateTime dfrom ,DateTime dto)
+        public DataSet findworkbycustomerid(long customerid, DateTime dfrom ,DateTime dto)
         {
 
             DataSet ds = new DataSet();
@@ -375,7 +375,7 @@ namespace crane
 
         }
 
-        public DataSet fiendworkbycustomerid(long customerid)
+        public DataSet findworkbycustomerid(long customerid)
         {
 
             DataSet ds = new DataSet();
@@ -391,7 +391,7 @@ namespace crane
 
         }
 
-        public DataSet fiendworkbyid(long id)
+        public DataSet findworkbyid(long id)
         {
 
             DataSet ds = new DataSet();
@@ -423,7 +423,7 @@ namespace crane
 
         }
 
-        public DataSet fienddebts()
+        public DataSet finddebts()
         {
             DataSet ds = new DataSet();
             string query = "SELECT  name AS نام, family AS [نام خانوادگی], id AS [شماره مشتری], debt AS بدهی FROM  customers WHERE  (debt > 0)";
@@ -440,7 +440,7 @@ namespace crane
         /// Returns -1 when there is no such customer. A stored debt could also be -1, so callers
         /// cannot always tell the two apart.
         /// </summary>
-        private float fiendcustomerdebtbyid(long id)//finds debt of the customer in customers table.
+        private float findcustomerdebtbyid(long id)//finds debt of the customer in customers table.
         {
             float debt;
            
@@ -465,7 +465,7 @@ namespace crane
             }
 
         }
-        public DataSet fiendcustomerbyid(long id)
+        public DataSet findcustomerbyid(long id)
         {
             DataSet ds = new DataSet();
             string query = "SELECT   * FROM  customers WHERE  (id =@id)";
@@ -480,7 +480,7 @@ namespace crane
         }
 
 
-        public DataSet fiendnotes()
+        public DataSet findnotes()
         {
             DataSet ds = new DataSet();
             // Only notes that are not soft-deleted are listed, newest first by their last save
@@ -495,7 +495,7 @@ namespace crane
 
         }
 
-        public DataSet fiendnotebyid(int id)
+        public DataSet findnotebyid(int id)
         {
             DataSet ds = new DataSet();
             string query = "SELECT  id, caption, note FROM notes WHERE   (id = @id) ";
@@ -508,7 +508,7 @@ namespace crane
             return ds;
 
         }
-        public DataSet fienddeletednotes()
+        public DataSet finddeletednotes()
         {
             DataSet ds = new DataSet();
             // Soft-deleted notes stay in the table and can be restored through updatenotebyid.
@@ -528,7 +528,7 @@ namespace crane
         /// Adds the customer with a zero debt, then the first phone number. Finally the customer
         /// counter is set to this id, so the caller is expected to pass customern()+1.
         /// </summary>
-        public void customerregster(string name, string family, string adress, string phone, long id)
+        public void customerregister(string name, string family, string adress, string phone, long id)
         {
             string query = "INSERT INTO customers  (name, family, debt, address, id) VALUES   (@name,@family,0,@adress,@customerid)";
             SqlCeCommand cmd = new SqlCeCommand(query, con);
@@ -583,7 +583,7 @@ namespace crane
             {
                 // After seeding, works starts at 1000 while this call still returns 0. Only the
                 // first call on an empty table behaves this way.
-                insertrowtnumbers();
+                insertrowtonumbers();
                 return 0;
             }
             else
@@ -622,9 +622,9 @@ namespace crane
             con.Close();
         }
         /// <summary>
-        /// Soft delete. The note keeps its row and shows up in fiendeletednotes.
+        /// Soft delete. The note keeps its row and shows up in finddeletednotes.
         /// </summary>
-        public void deletenoteid(int id)
+        public void deletenotebyid(int id)
         {
             string query = "UPDATE notes SET deleted = 1 WHERE  (notes.id =@id)";
             SqlCeCommand cmd = new SqlCeCommand(query, con);
@@ -673,7 +673,7 @@ namespace crane
 
 
         /// <summary>
-        /// Deletes a job and frees its number for reuse by insrettoworks with invnumfrrem set. The
+        /// Deletes a job and frees its number for reuse by inserttoworks with invnumfrrem set. The
         /// description is removed too.
         /// </summary>
         public void deleteworkbyid(long id)
@@ -732,7 +732,7 @@ namespace crane
             con.Close();
             if (ds.Tables[0].Rows.Count < 1)
             {
-                insertrowtnumbers();
+                insertrowtonumbers();
                 return 0;
             }
             else
@@ -753,7 +753,7 @@ namespace crane
             con.Close();
             if (ds.Tables[0].Rows.Count < 1)
             {
-                insertrowtnumbers();
+                insertrowtonumbers();
                 return 0;
             }
             else
@@ -774,7 +774,7 @@ namespace crane
             con.Close();
             if (ds.Tables[0].Rows.Count < 1)
             {
-                insertrowtnumbers();
+                insertrowtonumbers();
                 return 0;
             }
             else
@@ -795,7 +795,7 @@ namespace crane
             con.Close();
             if (ds.Tables[0].Rows.Count < 1)
             {
-                insertrowtnumbers();
+                insertrowtonumbers();
                 return 0;
             }
             else
@@ -809,7 +809,7 @@ namespace crane
         /// Seeds the single counters row. Job numbers start at 1000 and the other counters at 0.
         /// Counter updates have no WHERE clause, so they assume exactly this one row.
         /// </summary>
-        void insertrowtnumbers()
+        void insertrowtonumbers()
         {
             string query = "INSERT INTO numbers  (customer,works,payedn,notesn,cranesn) VALUES  (0,1000,0,0,0)";
             SqlCeCommand cmd = new SqlCeCommand(query, con);
@@ -862,7 +862,7 @@ namespace crane
             con.Close();
 
         }
-        private void updatpayn(long number)
+        private void updatepayn(long number)
         {
             string query = "UPDATE numbers SET  payedn =@number";
             SqlCeCommand cmd = new SqlCeCommand(query, con);
@@ -958,7 +958,7 @@ namespace crane
         /// Inserts a job. When invnumfrrem is true, id is a reused freed number and is taken off
         /// the reuse list. Otherwise the job counter moves up to id.
         /// </summary>
-        public void insrettoworks(long id, long customerid, bool inthecity, string type,
+        public void inserttoworks(long id, long customerid, bool inthecity, string type,
                                                            string cranename, int craneid, string source,
                                                              string distination, DateTime sdate, DateTime edate, int minh,
                                                                  int minp, int excp, int onekp, int distanceik, long total, 
@@ -1016,7 +1016,7 @@ namespace crane
                 updateworkn(id);
         }
 
-        public void inserttoextenditures(string type, DateTime date, float amount)
+        public void inserttoexpenditures(string type, DateTime date, float amount)
         {
 
             string query = "INSERT INTO expenditure  (type, amount, date) VALUES  (@type,@amount,@date)";
@@ -1041,7 +1041,7 @@ namespace crane
         /// The note id is supplied by the caller, normally noten()+1, and the notes counter is then
         /// set to that id.
         /// </summary>
-        public void insertonotes(int id, string caption,  string note)
+        public void inserttonotes(int id, string caption,  string note)
         {
 
             string query = "INSERT INTO notes (id,caption, note, deleted, date) VALUES (@id,@caption,@note, 0,@date)";
@@ -1110,7 +1110,7 @@ namespace crane
         /// </summary>
         public float pay(long customerid, float payamount, DateTime date, string discription)
         {
-            float currentcusdebt = fiendcustomerdebtbyid(customerid);
+            float currentcusdebt = findcustomerdebtbyid(customerid);
             currentcusdebt -= payamount;
             if(!registercustomerdebtbyid(currentcusdebt, customerid))
                 return -1.020202f;
@@ -1170,13 +1170,13 @@ namespace crane
             cmd.Parameters.AddWithValue("@discription", discription);
 
             
-          // payn and updatpayn open the shared connection themselves, so they run before con.Open.
+          // payn and updatepayn open the shared connection themselves, so they run before con.Open.
           long paysn=payn()+1 ;
           cmd.Parameters.AddWithValue("@id",paysn );
 
           // The counter moves forward before the insert, so a failed insert still uses up that
           // number.
-          this.updatpayn(paysn);
+          this.updatepayn(paysn);
 
                 con.Open();
           
@@ -1322,7 +1322,7 @@ namespace crane
                                                            string cranename, int craneid, string source,
                                                              string distination, DateTime sdate, DateTime edate, int minh,
                                                                  int minp, int excp, int onekp, int distanceik, long total,
-                                                                      bool isagreeded,float previoustotal,string disription)
+                                                                      bool isagreeded,float previoustotal,string discription)
         {
             string query = "UPDATE  work SET inthecity =@inthecity,type =@type,cranename =@cranename,craneid =@craneid,source =@source,distination =@distination,sdate =@sdate,edate =@edate,minh =@minh,minp =@minp,excp =@excp,onekp =@onekp,distanceik =@distanceik,total =@total,isagreeded =@isagreeded WHERE  (work.id =@id)";
             SqlCeCommand cmd = new SqlCeCommand(query, con);
@@ -1346,10 +1346,10 @@ namespace crane
             cmd.Parameters.AddWithValue("@total", total);
             cmd.Parameters.AddWithValue("@isagreeded", isagreeded);
             // The description is changed before the job update, while the connection is closed.
-            if (string.IsNullOrEmpty(disription))
+            if (string.IsNullOrEmpty(discription))
                 this.removewdiscription(id);
             else
-                this.updatediscription(id, disription);
+                this.updatediscription(id, discription);
            
             con.Open();
             

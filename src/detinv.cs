@@ -20,13 +20,13 @@ namespace crane
         private void detinv_Load(object sender, EventArgs e)
         {
             classmyado myado = new classmyado();
-            show(myado.fiendworkbycustomerid(customerid));
+            show(myado.findworkbycustomerid(customerid));
         }
 
         private void btn_show_Click(object sender, EventArgs e)
         {
             classmyado myado = new classmyado();
-            show(myado.fiendworkbycustomerid(customerid, pdtp_from.GregorianDate, pdtp_to.GregorianDate));
+            show(myado.findworkbycustomerid(customerid, pdtp_from.GregorianDate, pdtp_to.GregorianDate));
         }
 
         /// <summary>

@@ -108,7 +108,7 @@ namespace crane
             dst_cbnaf.Dispose();
 
             classmyado myado = new classmyado();
-            dst_cbnaf = myado.fiendcustomerbynameandfamily(tbx_name.Text, tbx_family.Text);
+            dst_cbnaf = myado.findcustomerbynameandfamily(tbx_name.Text, tbx_family.Text);
             dgv_customerwnaf.DataSource = dst_cbnaf.Tables[0];
         }
 
@@ -141,11 +141,11 @@ namespace crane
             dst_selectedcustomerws.Dispose();
 
             // Only invoices from the start of the current Persian year up to now are listed.
-            dst_selectedcustomerws = myado.fiendworkbycustomerid(customerid, Classglobalvariables.currentdate,DateTime.Now);
+            dst_selectedcustomerws = myado.findworkbycustomerid(customerid, Classglobalvariables.currentdate,DateTime.Now);
 
             dst_selectedphones.Dispose();
 
-            dst_selectedphones = myado.fiendphonebyid(customerid);
+            dst_selectedphones = myado.findphonebyid(customerid);
 
             dgv_selectedphones.DataSource =null;
             dgv_selectedphones.DataSource = dst_selectedphones.Tables[0];
@@ -397,7 +397,7 @@ namespace crane
             if(dst_debts!=null)
                 dst_debts.Dispose();
 
-            dst_debts = myado.fienddebts();
+            dst_debts = myado.finddebts();
         }
 
         public void updateform()
@@ -417,7 +417,7 @@ namespace crane
             dst_cbnaf.Dispose();
 
             classmyado myado = new classmyado();
-            dst_cbnaf = myado.fiendcustomerbynameandfamily(tbx_name.Text, tbx_family.Text);
+            dst_cbnaf = myado.findcustomerbynameandfamily(tbx_name.Text, tbx_family.Text);
             dgv_customerwnaf.DataSource = dst_cbnaf.Tables[0];
 
         }
@@ -492,7 +492,7 @@ namespace crane
             classmyado myado = new classmyado();
             long workid = long.Parse(dgv_selectedworks.SelectedRows[0].Cells["id"].Value.ToString());
             // The cancelled invoice's total leaves the customer's debt, as issuing it raised it.
-            float debt = float.Parse(myado.fiendcustomerbyid(selectedcustomerid).Tables[0].Rows[0]["debt"].ToString());
+            float debt = float.Parse(myado.findcustomerbyid(selectedcustomerid).Tables[0].Rows[0]["debt"].ToString());
             myado.registercustomerdebtbyid(debt - float.Parse(dgv_selectedworks.SelectedRows[0].Cells["کل مبلغ"].Value.ToString()), selectedcustomerid);
             myado.deleteworkbyid(workid);
             frmok.mess.Text = "فاکتور انتخاب شده حذف شد";
@@ -743,7 +743,7 @@ namespace crane
 
                 tmpds.Dispose();
 
-                tmpds = clm.fiendphonebyid(long.Parse(cusid));
+                tmpds = clm.findphonebyid(long.Parse(cusid));
 
                 // Only the first phone number of the customer is printed.
                 if ((tmpds.Tables.Count > 0) && (tmpds.Tables[0].Rows.Count>0) && (tmpds.Tables[0].Rows[0][0] != null))
@@ -1288,7 +1288,7 @@ namespace crane
 
             classmyado myado = new classmyado();
 
-            DataSet workds = myado.fiendworkbyid(workid);
+            DataSet workds = myado.findworkbyid(workid);
 
             DataRow myrow = workds.Tables[0].Rows[0];
 

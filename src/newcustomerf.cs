@@ -39,7 +39,7 @@ namespace crane
             if (filling)
                 return;
             classmyado myado = new classmyado();
-            showcustomers(myado.fiendcustomerbynameandfamily(tbx_name.Text, tbx_family.Text));
+            showcustomers(myado.findcustomerbynameandfamily(tbx_name.Text, tbx_family.Text));
         }
 
         private void dgv_customers_SelectionChanged(object sender, EventArgs e)
@@ -76,7 +76,7 @@ namespace crane
             }
             classmyado myado = new classmyado();
             long id = myado.customern() + 1;
-            myado.customerregster(tbx_name.Text, tbx_family.Text, tbx_address.Text, tbx_phone.Text, id);
+            myado.customerregister(tbx_name.Text, tbx_family.Text, tbx_address.Text, tbx_phone.Text, id);
             f.mess.Text = "مشتری با شماره " + id + " ثبت شد";
             f.ShowDialog();
             tbx_name.Text = "";
@@ -113,7 +113,7 @@ namespace crane
             if (!picked())
                 return;
             classmyado myado = new classmyado();
-            DataRow row = myado.fiendcustomerbyid(customerid).Tables[0].Rows[0];
+            DataRow row = myado.findcustomerbyid(customerid).Tables[0].Rows[0];
             newworkf nwrf = new newworkf();
             nwrf.customerid = customerid;
             nwrf.lbl_customerid.Text = row["name"].ToString() + " " + row["family"].ToString();

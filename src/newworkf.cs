@@ -44,10 +44,10 @@ namespace crane
             // updatework keeps the stored number of cranes.
             tbx_setcounts.Enabled = false;
 
-            DataRow c = myado.fiendcustomerbyid(customerid).Tables[0].Rows[0];
+            DataRow c = myado.findcustomerbyid(customerid).Tables[0].Rows[0];
             lbl_customerid.Text = c["name"] + " " + c["family"];
 
-            DataRow w = myado.fiendworkbyid(id).Tables[0].Rows[0];
+            DataRow w = myado.findworkbyid(id).Tables[0].Rows[0];
             // The crane and the place come first, as picking them fills the prices below.
             chb_inthecity.Checked = bool.Parse(w["inthecity"].ToString());
             for (int i = 0; i < cranes.Rows.Count; i++)
@@ -134,10 +134,10 @@ namespace crane
             classmyado myado = new classmyado();
             DataRow crane = cranes.Rows[cmb_crane.SelectedIndex];
             long num = long.Parse(cmb_invnum.Text);
-            float debt = float.Parse(myado.fiendcustomerbyid(customerid).Tables[0].Rows[0]["debt"].ToString());
+            float debt = float.Parse(myado.findcustomerbyid(customerid).Tables[0].Rows[0]["debt"].ToString());
             if (id < 0)
             {
-                myado.insrettoworks(num, customerid, chb_inthecity.Checked, tbx_type.Text, crane["cranetype"].ToString(), int.Parse(crane["Id"].ToString()),
+                myado.inserttoworks(num, customerid, chb_inthecity.Checked, tbx_type.Text, crane["cranetype"].ToString(), int.Parse(crane["Id"].ToString()),
                     tbx_source.Text, tbx_distination.Text, sdate, edate, v[0], v[1], v[2], v[3], v[4], sum,
                     chb_isagreeded.Checked, tbx_discription.Text, cmb_invnum.SelectedIndex > 0, v[5]);
                 debt += sum;

@@ -22,7 +22,7 @@ namespace crane
         // The notes in use, or the deleted ones while chb_deleted is checked.
         private void loadnotes()
         {
-            dgv_notes.DataSource = (chb_deleted.Checked ? myado.fienddeletednotes() : myado.fiendnotes()).Tables[0];
+            dgv_notes.DataSource = (chb_deleted.Checked ? myado.finddeletednotes() : myado.findnotes()).Tables[0];
             dgv_notes.Columns["id"].Visible = false;
             dgv_notes.Columns["note"].Visible = false;
             dgv_notes.Columns["caption"].HeaderText = "عنوان";
@@ -48,7 +48,7 @@ namespace crane
 
         private void btn_new_Click(object sender, EventArgs e)
         {
-            myado.insertonotes(myado.noten() + 1, tbx_caption.Text, tbx_note.Text);
+            myado.inserttonotes(myado.noten() + 1, tbx_caption.Text, tbx_note.Text);
             changed();
         }
 
@@ -69,7 +69,7 @@ namespace crane
             mf.mess = "آیا یادداشت انتخاب شده حذف شود؟";
             if (mf.ShowDialog() != DialogResult.Yes)
                 return;
-            myado.deletenoteid(selectedid());
+            myado.deletenotebyid(selectedid());
             changed();
         }
 

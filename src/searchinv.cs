@@ -23,7 +23,7 @@ namespace crane
             classmyado myado = new classmyado();
             DataSet ds = null;
             if (long.TryParse(tbx_invnum.Text, out invnum))
-                ds = myado.fiendworkbyid(invnum);
+                ds = myado.findworkbyid(invnum);
             if (ds == null || ds.Tables[0].Rows.Count < 1)
             {
                 lbl_inv.Text = "";
@@ -34,7 +34,7 @@ namespace crane
 
             DataRow w = ds.Tables[0].Rows[0];
             // A removed customer leaves its invoices behind, so the name may be missing.
-            DataTable c = myado.fiendcustomerbyid(long.Parse(w["customerid"].ToString())).Tables[0];
+            DataTable c = myado.findcustomerbyid(long.Parse(w["customerid"].ToString())).Tables[0];
             PersianCalendar pc = new PersianCalendar();
             DateTime s = DateTime.Parse(w["sdate"].ToString()), en = DateTime.Parse(w["edate"].ToString());
             lbl_inv.Text = "مشتری: " + (c.Rows.Count > 0 ? c.Rows[0]["name"] + " " + c.Rows[0]["family"] : "")

@@ -28,7 +28,7 @@ namespace crane
                 return;
             }
             classmyado myado = new classmyado();
-            myado.inserttoextenditures(tbx_type.Text, pdtp_date.GregorianDate, amount);
+            myado.inserttoexpenditures(tbx_type.Text, pdtp_date.GregorianDate, amount);
             father.ifupdate = true;
             this.Close();
         }

@@ -31,12 +31,12 @@ namespace cranetests
 
         void add(string name, string family, string phone)
         {
-            d.customerregster(name, family, "کرج", phone, d.customern() + 1);
+            d.customerregister(name, family, "کرج", phone, d.customern() + 1);
         }
 
         void work(long id, long customerid, DateTime date)
         {
-            d.insrettoworks(id, customerid, true, "ساعتی", "جرثقیل ۱۰ تن", 1, "کرج", "تهران", date, date, 2, 0, 0, 0, 0, 500000, false, "", false, 0);
+            d.inserttoworks(id, customerid, true, "ساعتی", "جرثقیل ۱۰ تن", 1, "کرج", "تهران", date, date, 2, 0, 0, 0, 0, 500000, false, "", false, 0);
         }
 
         static DataGridView grid(Form f)
@@ -67,9 +67,9 @@ namespace cranetests
             CollectionAssert.AreEqual(new[] { true, false, false, false }, shown);
             Assert.AreEqual("", left);
             Assert.AreEqual(1, rows);
-            DataRow c = d.fiendcustomerbyid(1).Tables[0].Rows[0];
+            DataRow c = d.findcustomerbyid(1).Tables[0].Rows[0];
             Assert.AreEqual("علی رضایی کرج", c["name"] + " " + c["family"] + " " + c["address"]);
-            Assert.AreEqual("0912", d.fiendphonebyid(1).Tables[0].Rows[0][0]);
+            Assert.AreEqual("0912", d.findphonebyid(1).Tables[0].Rows[0][0]);
         }
 
         [Test]
@@ -128,7 +128,7 @@ namespace cranetests
             Assert.AreEqual(1, m.dgv_customerwnaf.Rows.Count);
             Assert.AreEqual("رضوی", m.dgv_customerwnaf.Rows[0].Cells["نام خانوادگی"].Value);
             Assert.AreEqual("تهران", m.dgv_customerwnaf.Rows[0].Cells["آدرس"].Value);
-            Assert.AreEqual("کریمی", d.fiendcustomerbyid(2).Tables[0].Rows[0]["family"]);
+            Assert.AreEqual("کریمی", d.findcustomerbyid(2).Tables[0].Rows[0]["family"]);
         }
 
         [Test]
@@ -199,9 +199,9 @@ namespace cranetests
             Assert.AreEqual(0, d.customern());
             Assert.AreEqual(1000, d.worksn());
             Assert.AreEqual(0, d.customern());
-            d.customerregster("علی", "رضایی", "", "", 7);
+            d.customerregister("علی", "رضایی", "", "", 7);
             Assert.AreEqual(7, d.customern());
-            d.customerregster("حسن", "کریمی", "", "", 3);
+            d.customerregister("حسن", "کریمی", "", "", 3);
             Assert.AreEqual(3, d.customern());
         }
     }

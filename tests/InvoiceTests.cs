@@ -22,7 +22,7 @@ namespace cranetests
         {
             Ui.FreshDatabase();
             myado = new classmyado();
-            myado.customerregster("علی", "رضایی", "کرج", "0912", myado.customern() + 1);
+            myado.customerregister("علی", "رضایی", "کرج", "0912", myado.customern() + 1);
             myado.registercrane("جرثقیل ۳۰ تن", 4, 2000000, 300000, 5, 3000000, 400000, 50000);
             mainf m = Ui.MainWindow();
             Ui.Type(m, "tbx_family", "رض");
@@ -63,7 +63,7 @@ namespace cranetests
 
         void Insert(long id, DateTime s, long total, string description)
         {
-            myado.insrettoworks(id, 1, true, "بار", "جرثقیل ۳۰ تن", 1, "کرج", "تهران", s, s.AddHours(5), 4, 2000000, 300000, 0, 0, total, false, description, false, 1);
+            myado.inserttoworks(id, 1, true, "بار", "جرثقیل ۳۰ تن", 1, "کرج", "تهران", s, s.AddHours(5), 4, 2000000, 300000, 0, 0, total, false, description, false, 1);
         }
 
         static string[] Column(DataGridView g, string name)
@@ -96,7 +96,7 @@ namespace cranetests
             Issue(m, Fill(false, 7, 13, "tbx_distanceik=120"));
             CollectionAssert.AreEqual(new[] { "1001", "1002" }, Column(m.dgv_selectedworks, "invnum"));
             CollectionAssert.AreEqual(new[] { "2450000", "9400000" }, Column(m.dgv_selectedworks, "کل مبلغ"));
-            DataRow w = myado.fiendworkbyid(1002).Tables[0].Rows[0];
+            DataRow w = myado.findworkbyid(1002).Tables[0].Rows[0];
             Assert.AreEqual(new object[] { false, 5, 3000000, 400000, 50000, 120, false },
                 new[] { w["inthecity"], w["minh"], w["minp"], w["excp"], w["onekp"], w["distanceik"], w["isagreeded"] });
             Assert.AreEqual(DateTime.Today.AddHours(7), w["sdate"]);
@@ -111,7 +111,7 @@ namespace cranetests
             // Two cranes at 5,000,000 and one trailer at 1,500,000, whatever the hours.
             List<string> said = Issue(m, Fill(true, 8, 20, "chb_isagreeded", "tbx_setcounts=2", "tbx_minp=5000000", "tbx_onekp=1", "tbx_distanceik=1500000"));
             Assert.AreEqual("جمع کل: 11,500,000 ریال. ثبت شود؟", said[1]);
-            DataRow w = myado.fiendworkbyid(1001).Tables[0].Rows[0];
+            DataRow w = myado.findworkbyid(1001).Tables[0].Rows[0];
             Assert.AreEqual(new object[] { true, 2, 11500000L }, new[] { w["isagreeded"], w["setcounts"], w["total"] });
             Assert.AreEqual("11500000", Debt(m));
             m.Dispose();
@@ -174,13 +174,13 @@ namespace cranetests
             Assert.AreEqual(1, m.dgv_selectedworks.Rows.Count);
             // The question closed with the window's close box removes nothing.
             Ui.Run(() => Ui.Click(m, "btn_removework"), DialogResult.Cancel);
-            Assert.AreEqual(1, myado.fiendworkbyid(1001).Tables[0].Rows.Count);
+            Assert.AreEqual(1, myado.findworkbyid(1001).Tables[0].Rows.Count);
             CollectionAssert.AreEqual(new[] { "آیا واقعا می خواهید فاکتور انتخاب شده را کنسل کنید؟", "فاکتور انتخاب شده حذف شد" },
                 Ui.Run(() => Ui.Click(m, "btn_removework")));
-            Assert.AreEqual(0, myado.fiendworkbyid(1001).Tables[0].Rows.Count);
+            Assert.AreEqual(0, myado.findworkbyid(1001).Tables[0].Rows.Count);
             Assert.AreEqual(0, myado.finddiscription(1001).Tables[0].Rows.Count);
             Assert.AreEqual(1001L, myado.loaddeletedinvnums(true).Tables[0].Rows[0]["deletedid"]);
-            Assert.AreEqual(200.0, myado.fiendcustomerbyid(1).Tables[0].Rows[0]["debt"]);
+            Assert.AreEqual(200.0, myado.findcustomerbyid(1).Tables[0].Rows[0]["debt"]);
             Assert.IsNull(m.dgv_selectedworks.DataSource);
             m.Dispose();
         }
@@ -242,7 +242,7 @@ namespace cranetests
             myado.deleteworkbyid(1002);
             CollectionAssert.AreEqual(new[] { "آیا واقعا می خواهید همه فاکتورها حذف شوند؟", "همه فاکتورها حذف شدند" },
                 Ui.Run(() => Ui.Click(m, "tsb_clearinvoices"), (Action<Form>)(f => Ui.Click(f, "btn_reset"))));
-            Assert.AreEqual(0, myado.fiendworkbycustomerid(1).Tables[0].Rows.Count);
+            Assert.AreEqual(0, myado.findworkbycustomerid(1).Tables[0].Rows.Count);
             Assert.AreEqual(0, myado.finddiscription(1001).Tables[0].Rows.Count);
             Assert.AreEqual(0, myado.loaddeletedinvnums(true).Tables[0].Rows.Count);
             m.Dispose();
@@ -295,8 +295,8 @@ namespace cranetests
             CollectionAssert.AreEqual(new[] { "جرثقیل انتخاب نشده است", "زمان پایان پیش از زمان شروع است",
                 "مبالغ و مقادیر باید عدد صحیح باشند", "مبالغ و مقادیر باید عدد صحیح باشند",
                 "جمع کل: 2,000,000 ریال. ثبت شود؟", "جمع کل: 2,000,000 ریال. ثبت شود؟", "فاکتور شماره 1001 ثبت شد" }, said);
-            Assert.AreEqual(1, myado.fiendworkbycustomerid(1).Tables[0].Rows.Count);
-            Assert.AreEqual(2000000L, myado.fiendworkbyid(1001).Tables[0].Rows[0]["total"]);
+            Assert.AreEqual(1, myado.findworkbycustomerid(1).Tables[0].Rows.Count);
+            Assert.AreEqual(2000000L, myado.findworkbyid(1001).Tables[0].Rows[0]["total"]);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace cranetests
             myado = new classmyado();
             myado.regorupdcompname("جرثقیل البرز", "021555", "تهران");
             functions.load();
-            myado.customerregster("علی", "رضایی", "کرج", "0912", myado.customern() + 1);
+            myado.customerregister("علی", "رضایی", "کرج", "0912", myado.customern() + 1);
             myado.registercrane("۲۵ تن", 4, 2000000, 300000, 5, 2500000, 350000, 50000);
         }
 
@@ -43,7 +43,7 @@ namespace cranetests
 
         void Work(DateTime s, bool inthecity, bool agreed, int minp, int onekp, int km, long total, string type = "باربرداری")
         {
-            myado.insrettoworks(myado.worksn() + 1, 1, inthecity, type, "۲۵ تن", 1, "کرج", "قزوین", s, s.AddHours(5.5),
+            myado.inserttoworks(myado.worksn() + 1, 1, inthecity, type, "۲۵ تن", 1, "کرج", "قزوین", s, s.AddHours(5.5),
                 4, minp, 300000, onekp, km, total, agreed, "", false, 2);
         }
 
@@ -194,7 +194,7 @@ namespace cranetests
         {
             for (int i = 0; i < 50; i++)
             {
-                myado.customerregster("مشتری", "شماره " + i, "کرج", "0912" + i, myado.customern() + 1);
+                myado.customerregister("مشتری", "شماره " + i, "کرج", "0912" + i, myado.customern() + 1);
                 myado.registercustomerdebtbyid(1000 + i, myado.customern());
             }
             ShowCustomer();

@@ -99,7 +99,7 @@ namespace cranetests
         {
             Ui.FreshDatabase();
             classmyado myado = new classmyado();
-            myado.customerregster("علی", "رضایی", "کرج", "0912", myado.customern() + 1);
+            myado.customerregister("علی", "رضایی", "کرج", "0912", myado.customern() + 1);
             mainf m = Ui.MainWindow();
             string path = Path.Combine(NewFolder(), "backup.sdf");
             Ui.Run(() => Ui.Click(m, "tsb_backup"), Choose(path));
@@ -113,17 +113,17 @@ namespace cranetests
         {
             Ui.FreshDatabase();
             classmyado myado = new classmyado();
-            myado.customerregster("علی", "رضایی", "کرج", "0912", myado.customern() + 1);
+            myado.customerregister("علی", "رضایی", "کرج", "0912", myado.customern() + 1);
             string path = Path.Combine(NewFolder(), "backup.sdf");
             File.Copy(db, path);
-            myado.customerregster("حسن", "رضوی", "کرج", "0935", myado.customern() + 1);
+            myado.customerregister("حسن", "رضوی", "کرج", "0935", myado.customern() + 1);
             mainf m = Ui.MainWindow();
             Ui.Type(m, "tbx_family", "رض");
             string question = "اطلاعات فعلی از بین می رود. آیا می خواهید بازیابی کنید؟";
             // Declined at the question, then done.
             Ui.Run(() => Ui.Click(m, "tsb_restore"), (Action<Form>)(f => { Ui.Click(f, "btn_restore"); f.Close(); }), Choose(path), DialogResult.No);
             CollectionAssert.AreEqual(new[] { question }, Ui.Messages);
-            Assert.AreEqual(2, myado.fiendcustomerbynameandfamily("", "").Tables[0].Rows.Count);
+            Assert.AreEqual(2, myado.findcustomerbynameandfamily("", "").Tables[0].Rows.Count);
             Ui.Run(() => Ui.Click(m, "tsb_restore"), (Action<Form>)(f => Ui.Click(f, "btn_restore")), Choose(path), DialogResult.Yes);
             CollectionAssert.AreEqual(new[] { question, "بازیابی انجام شد" }, Ui.Messages);
             Assert.AreEqual(1, m.dgv_customerwnaf.Rows.Count);

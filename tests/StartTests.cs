@@ -29,7 +29,7 @@ namespace cranetests
             licensing.isactived = false;
             classmyado myado = new classmyado();
             myado.regorupdcompname("جرثقیل البرز", "021555", "تهران");
-            myado.customerregster("علی", "رضایی", "کرج", "0912", myado.customern() + 1);
+            myado.customerregister("علی", "رضایی", "کرج", "0912", myado.customern() + 1);
 
             Assert.IsTrue(licensing.checklicence());
             functions.load();

@@ -30,14 +30,14 @@ namespace cranetests
         static long Customer(classmyado myado, float debt)
         {
             long id = myado.customern() + 1;
-            myado.customerregster("علی", "رضایی", "کرج", "0912", id);
+            myado.customerregister("علی", "رضایی", "کرج", "0912", id);
             myado.registercustomerdebtbyid(debt, id);
             return id;
         }
 
         static float Debt(classmyado myado, long id)
         {
-            return float.Parse(myado.fiendcustomerbyid(id).Tables[0].Rows[0]["debt"].ToString());
+            return float.Parse(myado.findcustomerbyid(id).Tables[0].Rows[0]["debt"].ToString());
         }
 
         [Test]
@@ -70,11 +70,11 @@ namespace cranetests
             Assert.IsTrue(m.Enabled);
             CollectionAssert.AreEqual(new[] { "آیا یادداشت انتخاب شده حذف شود؟" }, Ui.Messages);
             Assert.AreEqual(1, deleted);
-            DataTable t = new classmyado().fiendnotes().Tables[0];
+            DataTable t = new classmyado().findnotes().Tables[0];
             Assert.AreEqual(1, t.Rows.Count);
             Assert.AreEqual("تعمیر", t.Rows[0]["caption"]);
             Assert.AreEqual(2, new classmyado().noten());
-            DataTable d = new classmyado().fienddeletednotes().Tables[0];
+            DataTable d = new classmyado().finddeletednotes().Tables[0];
             Assert.AreEqual("روغن موتور", d.Rows[0]["note"]);
             m.Dispose();
         }
@@ -84,16 +84,16 @@ namespace cranetests
         {
             Ui.FreshDatabase();
             classmyado myado = new classmyado();
-            myado.insertonotes(1, "الف", "");
-            myado.insertonotes(2, "ب", "");
-            Assert.AreEqual(2, myado.fiendnotes().Tables[0].Rows[0]["id"]);
-            myado.deletenoteid(1);
-            Assert.AreEqual(1, myado.fiendnotes().Tables[0].Rows.Count);
+            myado.inserttonotes(1, "الف", "");
+            myado.inserttonotes(2, "ب", "");
+            Assert.AreEqual(2, myado.findnotes().Tables[0].Rows[0]["id"]);
+            myado.deletenotebyid(1);
+            Assert.AreEqual(1, myado.findnotes().Tables[0].Rows.Count);
             myado.updatenotebyid(1, "الف", "دوباره");
-            DataTable t = myado.fiendnotes().Tables[0];
+            DataTable t = myado.findnotes().Tables[0];
             Assert.AreEqual(2, t.Rows.Count);
             Assert.AreEqual(1, t.Rows[0]["id"]);
-            Assert.AreEqual(0, myado.fienddeletednotes().Tables[0].Rows.Count);
+            Assert.AreEqual(0, myado.finddeletednotes().Tables[0].Rows.Count);
         }
 
         [Test]
@@ -125,9 +125,9 @@ namespace cranetests
         {
             Ui.FreshDatabase();
             classmyado myado = new classmyado();
-            myado.inserttoextenditures("سوخت", Day(1, 10), 100);
-            myado.inserttoextenditures("تعمیر", Day(1, 20), 250);
-            myado.inserttoextenditures("بیمه", Day(3, 1), 999);
+            myado.inserttoexpenditures("سوخت", Day(1, 10), 100);
+            myado.inserttoexpenditures("تعمیر", Day(1, 20), 250);
+            myado.inserttoexpenditures("بیمه", Day(3, 1), 999);
             mainf m = Ui.MainWindow();
             int rows = 0;
             string sum = "";
@@ -151,11 +151,11 @@ namespace cranetests
         {
             Ui.FreshDatabase();
             classmyado myado = new classmyado();
-            myado.inserttoextenditures("a", Day(1, 9), 1);
-            myado.inserttoextenditures("b", Day(1, 9).AddHours(18), 2);
-            myado.inserttoextenditures("c", Day(1, 10), 4);
-            myado.inserttoextenditures("d", Day(1, 20).AddHours(23), 8);
-            myado.inserttoextenditures("e", Day(1, 21), 16);
+            myado.inserttoexpenditures("a", Day(1, 9), 1);
+            myado.inserttoexpenditures("b", Day(1, 9).AddHours(18), 2);
+            myado.inserttoexpenditures("c", Day(1, 10), 4);
+            myado.inserttoexpenditures("d", Day(1, 20).AddHours(23), 8);
+            myado.inserttoexpenditures("e", Day(1, 21), 16);
             DataTable t = myado.expendituresbetweendates(Day(1, 10), Day(1, 20)).Tables[0];
             CollectionAssert.AreEqual(new[] { "c", "d" }, t.Rows.Cast<DataRow>().Select(r => r["type"]).ToArray());
         }
@@ -166,12 +166,12 @@ namespace cranetests
             Ui.FreshDatabase();
             classmyado myado = new classmyado();
             long id = Customer(myado, 0);
-            myado.insrettoworks(1, id, true, "حمل", "جرثقیل", 1, "کرج", "تهران", Day(1, 10), Day(1, 10),
+            myado.inserttoworks(1, id, true, "حمل", "جرثقیل", 1, "کرج", "تهران", Day(1, 10), Day(1, 10),
                                 0, 0, 0, 0, 0, 1000, true, "", false, 1);
             // Invoices do not write work.date, which worksbetweendates reads: stamp it here.
             string db = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "cranedata.sdf");
             Process.Start("sqlite3", "\"" + db + "\" \"UPDATE work SET date = sdate\"").WaitForExit();
-            myado.inserttoextenditures("سوخت", Day(1, 12), 300);
+            myado.inserttoexpenditures("سوخت", Day(1, 12), 300);
             mainf m = Ui.MainWindow();
             string[] shown = null;
             Ui.Run(() => Ui.Click(m, "tsb_gain"), (Action<Form>)(f =>
