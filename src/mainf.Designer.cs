@@ -70,7 +70,7 @@ namespace crane
             this.btn_removework = new System.Windows.Forms.Button();
             this.btn_crrectwork = new System.Windows.Forms.Button();
             this.dgv_selectedworks = new System.Windows.Forms.DataGridView();
-            this.fbd_backup = new System.Windows.Forms.SaveFileDialog();
+            this.sfd_backup = new System.Windows.Forms.SaveFileDialog();
             this.tsb_clearinvoices = new System.Windows.Forms.ToolStripButton();
             this.pnl_debtors.SuspendLayout();
             this.grb_debtors.SuspendLayout();
@@ -718,9 +718,9 @@ namespace crane
             this.dgv_selectedworks.Size = new System.Drawing.Size(705, 202);
             this.dgv_selectedworks.TabIndex = 2;
             // 
-            // fbd_backup
+            // sfd_backup
             // 
-            this.fbd_backup.Filter = "(*.sdf)|*.sdf";
+            this.sfd_backup.Filter = "(*.sdf)|*.sdf";
             // 
             // tsb_clearinvoices
             // 
@@ -826,7 +826,7 @@ namespace crane
         private System.Windows.Forms.Button btn_preview;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
         private System.Windows.Forms.ToolStripButton toolStripButton3;
-        private System.Windows.Forms.SaveFileDialog fbd_backup;
+        private System.Windows.Forms.SaveFileDialog sfd_backup;
         private System.Windows.Forms.ToolStripButton toolStripButton4;
         private System.Windows.Forms.ToolStripButton ts_exit;
         private System.Windows.Forms.Button btn_detinvs;

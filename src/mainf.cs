@@ -1697,13 +1697,13 @@ namespace crane
             DateTime now=DateTime.Now;
 
             PersianCalendar pc = new PersianCalendar();
-            fbd_backup.FileName = "cranedata" + string.Format(".{0}.{1}.{2}", pc.GetDayOfMonth(now) ,pc.GetMonth(now),pc.GetYear(now))+ ".sdf";
+            sfd_backup.FileName = "cranedata" + string.Format(".{0}.{1}.{2}", pc.GetDayOfMonth(now) ,pc.GetMonth(now),pc.GetYear(now))+ ".sdf";
 
-            if (fbd_backup.ShowDialog() == DialogResult.Cancel)
+            if (sfd_backup.ShowDialog() == DialogResult.Cancel)
                 return;
 
 
-            string path = fbd_backup.FileName;
+            string path = sfd_backup.FileName;
 
             messagef mes = new messagef();
 
@@ -1716,7 +1716,7 @@ namespace crane
                 return;
             }
 
-            fbd_backup.FileName = "";
+            sfd_backup.FileName = "";
 
             // Replaces the last four characters with .sdf, so a name like x.bak becomes x.sdf.
             string fini = path.Substring(0, path.Length - 4) + ".sdf";
